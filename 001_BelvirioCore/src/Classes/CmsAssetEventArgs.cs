@@ -1,0 +1,3 @@
+namespace _BelvirioCore.Classes
+{
+}

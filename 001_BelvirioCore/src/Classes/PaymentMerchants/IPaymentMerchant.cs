@@ -1,0 +1,53 @@
+namespace _BelvirioCore.Classes.PaymentMerchants {
+    using System.Web;
+
+    using _BelvirioCore.Classes;
+
+    using _BelvirioData.Web;
+
+
+    /// <summary>
+    /// Each payment provider starts a payment and handles the provider's reply through the current
+    /// HTTP context.
+    /// </summary>
+    public interface IPaymentMerchant {
+        /// <summary>
+        /// Begins the payment for the current request.
+        /// </summary>
+        void Pay(HttpContext context);
+        /// <summary>
+        /// Handles what the provider sends back after a payment attempt.
+        /// </summary>
+        void Response(HttpContext context);
+    }
+
+    public enum PaymentMerchantType {
+        PayPal,
+        SagePay,
+        PaymentSense,
+        AccountCustomer,
+        ByPassTest,
+        WorldPay,
+        ZipPay,
+        eWay,
+        Stripe,
+        StripeSubscription
+    }
+
+    /// <summary>
+    /// The numbers may be stored with orders, so keep existing values unchanged. ProcessingOrder
+    /// equals PaymentComplete (2) and Complete equals OrderComplete (4), so each pair is the same
+    /// value and cannot be told apart; ToString gives one name for each pair. The values 6 and 7
+    /// are unused.
+    /// </summary>
+    public enum PaymentStatuses {
+        AwatingPayment = 1,
+        PaymentComplete = 2, ProcessingOrder = PaymentComplete,
+        OrderDispatched = 3,
+        OrderComplete = 4, Complete = OrderComplete,
+        PaymentError = 5,
+        AccountNewOrder = 8,
+        AccountPaymentRequired = 9,
+        PartOrder = 10
+    }
+}
