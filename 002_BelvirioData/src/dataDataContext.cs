@@ -13,7 +13,6 @@ namespace _BelvirioData
 	/// <summary>
 	///   Database [BelvirioCms]
 	/// </summary>
-	[global::System.Data.Linq.Mapping.DatabaseAttribute(Name="BelvirioCms")]
 	public partial class dataDataContext : DataContextBase
 	{
 		/// <summary>

@@ -1,0 +1,10 @@
+namespace _BelvirioData
+{
+	public partial class AddressCountryCodes_SelectAllResult
+	{
+		
+		public AddressCountryCodes_SelectAllResult()
+		{
+		}
+	}
+}

@@ -1,0 +1,10 @@
+namespace _BelvirioData
+{
+	public partial class AdvertCampaign_DateCheckResult
+	{
+		
+		public AdvertCampaign_DateCheckResult()
+		{
+		}
+	}
+}

@@ -1,0 +1,10 @@
+namespace _BelvirioData
+{
+	public partial class AdvertCampaign_ReportResult
+	{
+		
+		public AdvertCampaign_ReportResult()
+		{
+		}
+	}
+}

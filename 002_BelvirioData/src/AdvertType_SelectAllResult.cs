@@ -1,0 +1,10 @@
+namespace _BelvirioData
+{
+	public partial class AdvertType_SelectAllResult
+	{
+		
+		public AdvertType_SelectAllResult()
+		{
+		}
+	}
+}

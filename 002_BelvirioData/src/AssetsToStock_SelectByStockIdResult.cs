@@ -1,0 +1,10 @@
+namespace _BelvirioData
+{
+	public partial class AssetsToStock_SelectByStockIdResult
+	{
+		
+		public AssetsToStock_SelectByStockIdResult()
+		{
+		}
+	}
+}

@@ -1,0 +1,10 @@
+namespace _BelvirioData
+{
+	public partial class Comments_NewCountResult
+	{
+		
+		public Comments_NewCountResult()
+		{
+		}
+	}
+}

@@ -1,0 +1,10 @@
+namespace _BelvirioData
+{
+	public partial class Comments_SelectBySiteIdResult
+	{
+		
+		public Comments_SelectBySiteIdResult()
+		{
+		}
+	}
+}

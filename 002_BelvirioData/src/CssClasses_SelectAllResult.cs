@@ -1,0 +1,10 @@
+namespace _BelvirioData
+{
+	public partial class CssClasses_SelectAllResult
+	{
+		
+		public CssClasses_SelectAllResult()
+		{
+		}
+	}
+}

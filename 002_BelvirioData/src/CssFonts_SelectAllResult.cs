@@ -1,0 +1,10 @@
+namespace _BelvirioData
+{
+	public partial class CssFonts_SelectAllResult
+	{
+		
+		public CssFonts_SelectAllResult()
+		{
+		}
+	}
+}

@@ -1,0 +1,10 @@
+namespace _BelvirioData
+{
+	public partial class DeliveryOptionsCosts_SelectResult
+	{
+		
+		public DeliveryOptionsCosts_SelectResult()
+		{
+		}
+	}
+}

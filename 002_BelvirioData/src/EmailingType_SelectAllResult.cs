@@ -1,0 +1,10 @@
+namespace _BelvirioData
+{
+	public partial class EmailingType_SelectAllResult
+	{
+		
+		public EmailingType_SelectAllResult()
+		{
+		}
+	}
+}

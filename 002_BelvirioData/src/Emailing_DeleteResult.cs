@@ -1,0 +1,10 @@
+namespace _BelvirioData
+{
+	public partial class Emailing_DeleteResult
+	{
+		
+		public Emailing_DeleteResult()
+		{
+		}
+	}
+}

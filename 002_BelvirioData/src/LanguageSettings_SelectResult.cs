@@ -1,0 +1,10 @@
+namespace _BelvirioData
+{
+	public partial class LanguageSettings_SelectResult
+	{
+		
+		public LanguageSettings_SelectResult()
+		{
+		}
+	}
+}

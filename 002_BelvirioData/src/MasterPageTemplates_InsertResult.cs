@@ -1,0 +1,10 @@
+namespace _BelvirioData
+{
+	public partial class MasterPageTemplates_InsertResult
+	{
+		
+		public MasterPageTemplates_InsertResult()
+		{
+		}
+	}
+}

@@ -1,0 +1,10 @@
+namespace _BelvirioData
+{
+	public partial class MasterPageTemplates_SelectBySiteIdResult
+	{
+		
+		public MasterPageTemplates_SelectBySiteIdResult()
+		{
+		}
+	}
+}

@@ -1,0 +1,10 @@
+namespace _BelvirioData
+{
+	public partial class MenuItems_Select_ByIdResult
+	{
+		
+		public MenuItems_Select_ByIdResult()
+		{
+		}
+	}
+}

@@ -1,0 +1,10 @@
+namespace _BelvirioData
+{
+	public partial class Menus_InsertResult
+	{
+		
+		public Menus_InsertResult()
+		{
+		}
+	}
+}

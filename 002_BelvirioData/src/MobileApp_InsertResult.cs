@@ -1,0 +1,10 @@
+namespace _BelvirioData
+{
+	public partial class MobileApp_InsertResult
+	{
+		
+		public MobileApp_InsertResult()
+		{
+		}
+	}
+}

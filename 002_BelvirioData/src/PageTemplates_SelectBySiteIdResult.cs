@@ -1,0 +1,10 @@
+namespace _BelvirioData
+{
+	public partial class PageTemplates_SelectBySiteIdResult
+	{
+		
+		public PageTemplates_SelectBySiteIdResult()
+		{
+		}
+	}
+}

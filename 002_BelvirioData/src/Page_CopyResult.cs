@@ -1,0 +1,10 @@
+namespace _BelvirioData
+{
+	public partial class Page_CopyResult
+	{
+		
+		public Page_CopyResult()
+		{
+		}
+	}
+}

@@ -1,0 +1,10 @@
+namespace _BelvirioData
+{
+	public partial class StockCategory_UpdateResult
+	{
+		
+		public StockCategory_UpdateResult()
+		{
+		}
+	}
+}

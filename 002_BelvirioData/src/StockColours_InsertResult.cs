@@ -1,0 +1,10 @@
+namespace _BelvirioData
+{
+	public partial class StockColours_InsertResult
+	{
+		
+		public StockColours_InsertResult()
+		{
+		}
+	}
+}

@@ -1,0 +1,10 @@
+namespace _BelvirioData
+{
+	public partial class StockExportResult
+	{
+		
+		public StockExportResult()
+		{
+		}
+	}
+}

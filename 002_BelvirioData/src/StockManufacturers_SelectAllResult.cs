@@ -1,0 +1,10 @@
+namespace _BelvirioData
+{
+	public partial class StockManufacturers_SelectAllResult
+	{
+		
+		public StockManufacturers_SelectAllResult()
+		{
+		}
+	}
+}

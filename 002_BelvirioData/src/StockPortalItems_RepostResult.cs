@@ -1,0 +1,10 @@
+namespace _BelvirioData
+{
+	public partial class StockPortalItems_RepostResult
+	{
+		
+		public StockPortalItems_RepostResult()
+		{
+		}
+	}
+}

@@ -1,0 +1,10 @@
+namespace _BelvirioData
+{
+	public partial class StockPortalItems_UpdateResult
+	{
+		
+		public StockPortalItems_UpdateResult()
+		{
+		}
+	}
+}

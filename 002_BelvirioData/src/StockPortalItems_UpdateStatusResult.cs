@@ -1,0 +1,10 @@
+namespace _BelvirioData
+{
+	public partial class StockPortalItems_UpdateStatusResult
+	{
+		
+		public StockPortalItems_UpdateStatusResult()
+		{
+		}
+	}
+}

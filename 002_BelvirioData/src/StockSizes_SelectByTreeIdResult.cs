@@ -1,0 +1,10 @@
+namespace _BelvirioData
+{
+	public partial class StockSizes_SelectByTreeIdResult
+	{
+		
+		public StockSizes_SelectByTreeIdResult()
+		{
+		}
+	}
+}

@@ -1,0 +1,10 @@
+namespace _BelvirioData
+{
+	public partial class Tree_SelectArchivedResult
+	{
+		
+		public Tree_SelectArchivedResult()
+		{
+		}
+	}
+}

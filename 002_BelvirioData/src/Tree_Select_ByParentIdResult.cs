@@ -1,0 +1,10 @@
+namespace _BelvirioData
+{
+	public partial class Tree_Select_ByParentIdResult
+	{
+		
+		public Tree_Select_ByParentIdResult()
+		{
+		}
+	}
+}

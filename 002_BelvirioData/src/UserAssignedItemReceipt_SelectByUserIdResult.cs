@@ -1,0 +1,10 @@
+namespace _BelvirioData
+{
+	public partial class UserAssignedItemReceipt_SelectByUserIdResult
+	{
+		
+		public UserAssignedItemReceipt_SelectByUserIdResult()
+		{
+		}
+	}
+}

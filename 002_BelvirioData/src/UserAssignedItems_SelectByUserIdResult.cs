@@ -1,0 +1,10 @@
+namespace _BelvirioData
+{
+	public partial class UserAssignedItems_SelectByUserIdResult
+	{
+		
+		public UserAssignedItems_SelectByUserIdResult()
+		{
+		}
+	}
+}

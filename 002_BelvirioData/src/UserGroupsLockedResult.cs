@@ -1,0 +1,10 @@
+namespace _BelvirioData
+{
+	public partial class UserGroupsLockedResult
+	{
+		
+		public UserGroupsLockedResult()
+		{
+		}
+	}
+}

@@ -1,0 +1,10 @@
+namespace _BelvirioData
+{
+	public partial class UserGroups_InsertResult
+	{
+		
+		public UserGroups_InsertResult()
+		{
+		}
+	}
+}

@@ -1,0 +1,10 @@
+namespace _BelvirioData
+{
+	public partial class UserMessages_SelectAllResult
+	{
+		
+		public UserMessages_SelectAllResult()
+		{
+		}
+	}
+}

@@ -1,0 +1,10 @@
+namespace _BelvirioData
+{
+	public partial class UserMessages_SelectResult
+	{
+		
+		public UserMessages_SelectResult()
+		{
+		}
+	}
+}

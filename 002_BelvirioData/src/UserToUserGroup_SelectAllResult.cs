@@ -1,0 +1,10 @@
+namespace _BelvirioData
+{
+	public partial class UserToUserGroup_SelectAllResult
+	{
+		
+		public UserToUserGroup_SelectAllResult()
+		{
+		}
+	}
+}

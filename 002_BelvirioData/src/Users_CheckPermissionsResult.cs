@@ -1,0 +1,10 @@
+namespace _BelvirioData
+{
+	public partial class Users_CheckPermissionsResult
+	{
+		
+		public Users_CheckPermissionsResult()
+		{
+		}
+	}
+}

@@ -1,0 +1,10 @@
+namespace _BelvirioData
+{
+	public partial class belvirio_ECommerceBaskets_DeleteByUserIdStockIdResult
+	{
+		
+		public belvirio_ECommerceBaskets_DeleteByUserIdStockIdResult()
+		{
+		}
+	}
+}

@@ -1,0 +1,10 @@
+namespace _BelvirioData
+{
+	public partial class belvirio_OrderQuoteItemsInsertResult
+	{
+		
+		public belvirio_OrderQuoteItemsInsertResult()
+		{
+		}
+	}
+}

@@ -1,0 +1,10 @@
+namespace _BelvirioData
+{
+	public partial class belvirio_OrderQuote_InvoiceByQuoteIdResult
+	{
+		
+		public belvirio_OrderQuote_InvoiceByQuoteIdResult()
+		{
+		}
+	}
+}

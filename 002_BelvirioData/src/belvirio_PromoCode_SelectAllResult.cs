@@ -1,0 +1,10 @@
+namespace _BelvirioData
+{
+	public partial class belvirio_PromoCode_SelectAllResult
+	{
+		
+		public belvirio_PromoCode_SelectAllResult()
+		{
+		}
+	}
+}

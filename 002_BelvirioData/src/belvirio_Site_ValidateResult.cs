@@ -1,0 +1,10 @@
+namespace _BelvirioData
+{
+	public partial class belvirio_Site_ValidateResult
+	{
+		
+		public belvirio_Site_ValidateResult()
+		{
+		}
+	}
+}

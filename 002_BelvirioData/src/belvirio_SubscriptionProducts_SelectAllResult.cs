@@ -1,0 +1,10 @@
+namespace _BelvirioData
+{
+	public partial class belvirio_SubscriptionProducts_SelectAllResult
+	{
+		
+		public belvirio_SubscriptionProducts_SelectAllResult()
+		{
+		}
+	}
+}

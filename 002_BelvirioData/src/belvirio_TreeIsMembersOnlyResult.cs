@@ -1,0 +1,10 @@
+namespace _BelvirioData
+{
+	public partial class belvirio_TreeIsMembersOnlyResult
+	{
+		
+		public belvirio_TreeIsMembersOnlyResult()
+		{
+		}
+	}
+}
