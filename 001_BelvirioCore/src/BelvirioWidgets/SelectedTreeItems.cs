@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using _BelvirioCore.Classes.Helper;
+using static _BelvirioCore.Classes.Helper;
 using _BelvirioCore.CmsDataServiceWcf;
 
 namespace BelvirioWidgets

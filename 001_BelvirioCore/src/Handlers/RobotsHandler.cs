@@ -1,4 +1,4 @@
-using _BelvirioCore.Classes.Helper;
+using static _BelvirioCore.Classes.Helper;
 using System;
 using System.IO;
 using System.Linq;

@@ -3,7 +3,7 @@ using System.Linq;
 using System.Web;
 using System.Xml;
 using _BelvirioCore.CmsDataServiceWcf;
-using _BelvirioCore.Classes.Helper;
+using static _BelvirioCore.Classes.Helper;
 
 namespace _BelvirioCore.Handlers
 {

@@ -4,7 +4,7 @@ using System.Web;
 using System.Web.Services;
 using _BelvirioData;
 using System;
-using _BelvirioCore.Classes.Helper;
+using static _BelvirioCore.Classes.Helper;
 
 namespace _BelvirioCore.Handlers
 {

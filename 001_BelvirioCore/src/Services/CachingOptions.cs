@@ -1,7 +1,7 @@
 using System;
 using _BelvirioCore.Classes;
 using _BelvirioCore.Classes.Caching;
-using _BelvirioCore.Classes.BelvirioServiceFactory;
+using static _BelvirioCore.Classes.BelvirioServiceFactory;
 
 namespace _BelvirioCore.Services
 {

@@ -6,7 +6,7 @@ namespace _BelvirioCore.Services
     using System.Reflection;
     using _BelvirioCore.Classes;
     using _BelvirioCore.Classes.Caching;
-    using _BelvirioCore.Classes.BelvirioServiceFactory;
+    using static _BelvirioCore.Classes.BelvirioServiceFactory;
     using _BelvirioCore.CmsDataServiceWcf;
 
     using MethodInfo = System.Reflection.MethodInfo;

@@ -1,6 +1,6 @@
 using _BelvirioCore.Classes;
 using _BelvirioCore.Classes.Caching;
-using _BelvirioCore.Classes.BelvirioServiceFactory;
+using static _BelvirioCore.Classes.BelvirioServiceFactory;
 using System;
 using System.Collections.Generic;
 using System.Configuration;
