@@ -3,8 +3,26 @@ namespace _BelvirioData
 	public partial class belvirio_OrderQuote_InvoiceByQuoteIdResult
 	{
 		
+		private string _Invoice;
+		
 		public belvirio_OrderQuote_InvoiceByQuoteIdResult()
 		{
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Invoice", DbType="NVarChar(MAX)")]
+		public string Invoice
+		{
+			get
+			{
+				return this._Invoice;
+			}
+			set
+			{
+				if ((this._Invoice != value))
+				{
+					this._Invoice = value;
+				}
+			}
 		}
 	}
 }
