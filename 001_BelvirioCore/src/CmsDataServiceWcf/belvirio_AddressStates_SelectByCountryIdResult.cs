@@ -1,0 +1,143 @@
+namespace _BelvirioCore.CmsDataServiceWcf {
+    
+    [global::System.Runtime.Serialization.DataContractAttribute(Name="belvirio_AddressStates_SelectByCountryIdResult", Namespace="http://schemas.datacontract.org/2004/07/_BelvirioData")]
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [global::System.SerializableAttribute()]
+    public partial class belvirio_AddressStates_SelectByCountryIdResult : object, global::System.Runtime.Serialization.IExtensibleDataObject, global::System.ComponentModel.INotifyPropertyChanged {
+        
+        [global::System.NonSerializedAttribute()]
+        private global::System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        [global::System.Runtime.Serialization.OptionalFieldAttribute()]
+        private int CountryIdField;
+        
+        [global::System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string CountryNameField;
+        
+        [global::System.Runtime.Serialization.OptionalFieldAttribute()]
+        private global::System.Nullable<int> IdField;
+        
+        [global::System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string PostcodeRegexField;
+        
+        [global::System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string StateAbbrevField;
+        
+        [global::System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string StateNameField;
+        
+        [global::System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string StateTypeField;
+        
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        public global::System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public int CountryId {
+            get {
+                return this.CountryIdField;
+            }
+            set {
+                if ((this.CountryIdField.Equals(value) != true)) {
+                    this.CountryIdField = value;
+                    this.RaisePropertyChanged("CountryId");
+                }
+            }
+        }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public string CountryName {
+            get {
+                return this.CountryNameField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.CountryNameField, value) != true)) {
+                    this.CountryNameField = value;
+                    this.RaisePropertyChanged("CountryName");
+                }
+            }
+        }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.Nullable<int> Id {
+            get {
+                return this.IdField;
+            }
+            set {
+                if ((this.IdField.Equals(value) != true)) {
+                    this.IdField = value;
+                    this.RaisePropertyChanged("Id");
+                }
+            }
+        }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public string PostcodeRegex {
+            get {
+                return this.PostcodeRegexField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.PostcodeRegexField, value) != true)) {
+                    this.PostcodeRegexField = value;
+                    this.RaisePropertyChanged("PostcodeRegex");
+                }
+            }
+        }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public string StateAbbrev {
+            get {
+                return this.StateAbbrevField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.StateAbbrevField, value) != true)) {
+                    this.StateAbbrevField = value;
+                    this.RaisePropertyChanged("StateAbbrev");
+                }
+            }
+        }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public string StateName {
+            get {
+                return this.StateNameField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.StateNameField, value) != true)) {
+                    this.StateNameField = value;
+                    this.RaisePropertyChanged("StateName");
+                }
+            }
+        }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public string StateType {
+            get {
+                return this.StateTypeField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.StateTypeField, value) != true)) {
+                    this.StateTypeField = value;
+                    this.RaisePropertyChanged("StateType");
+                }
+            }
+        }
+        
+        public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            global::System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new global::System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}

@@ -1,0 +1,95 @@
+namespace _BelvirioCore.CmsDataServiceWcf {
+    
+    [global::System.Runtime.Serialization.DataContractAttribute(Name="belvirio_PageTemplates_SelectAllResult", Namespace="http://schemas.datacontract.org/2004/07/_BelvirioData")]
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [global::System.SerializableAttribute()]
+    public partial class belvirio_PageTemplates_SelectAllResult : object, global::System.Runtime.Serialization.IExtensibleDataObject, global::System.ComponentModel.INotifyPropertyChanged {
+        
+        [global::System.NonSerializedAttribute()]
+        private global::System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        [global::System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string AliasExcludeNameField;
+        
+        [global::System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string FileLocationField;
+        
+        [global::System.Runtime.Serialization.OptionalFieldAttribute()]
+        private long IdField;
+        
+        [global::System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string TitleField;
+        
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        public global::System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public string AliasExcludeName {
+            get {
+                return this.AliasExcludeNameField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.AliasExcludeNameField, value) != true)) {
+                    this.AliasExcludeNameField = value;
+                    this.RaisePropertyChanged("AliasExcludeName");
+                }
+            }
+        }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public string FileLocation {
+            get {
+                return this.FileLocationField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.FileLocationField, value) != true)) {
+                    this.FileLocationField = value;
+                    this.RaisePropertyChanged("FileLocation");
+                }
+            }
+        }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public long Id {
+            get {
+                return this.IdField;
+            }
+            set {
+                if ((this.IdField.Equals(value) != true)) {
+                    this.IdField = value;
+                    this.RaisePropertyChanged("Id");
+                }
+            }
+        }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public string Title {
+            get {
+                return this.TitleField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.TitleField, value) != true)) {
+                    this.TitleField = value;
+                    this.RaisePropertyChanged("Title");
+                }
+            }
+        }
+        
+        public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            global::System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new global::System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}

@@ -1,0 +1,63 @@
+namespace _BelvirioCore.CmsDataServiceWcf {
+    
+    [global::System.Runtime.Serialization.DataContractAttribute(Name="belvirio_Pages_SelectDatesLatestRecursive_ByTreeIdResult", Namespace="http://schemas.datacontract.org/2004/07/_BelvirioData")]
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [global::System.SerializableAttribute()]
+    public partial class belvirio_Pages_SelectDatesLatestRecursive_ByTreeIdResult : object, global::System.Runtime.Serialization.IExtensibleDataObject, global::System.ComponentModel.INotifyPropertyChanged {
+        
+        [global::System.NonSerializedAttribute()]
+        private global::System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        [global::System.Runtime.Serialization.OptionalFieldAttribute()]
+        private global::System.Nullable<int> DateMonthField;
+        
+        [global::System.Runtime.Serialization.OptionalFieldAttribute()]
+        private global::System.Nullable<int> DateYearField;
+        
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        public global::System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.Nullable<int> DateMonth {
+            get {
+                return this.DateMonthField;
+            }
+            set {
+                if ((this.DateMonthField.Equals(value) != true)) {
+                    this.DateMonthField = value;
+                    this.RaisePropertyChanged("DateMonth");
+                }
+            }
+        }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.Nullable<int> DateYear {
+            get {
+                return this.DateYearField;
+            }
+            set {
+                if ((this.DateYearField.Equals(value) != true)) {
+                    this.DateYearField = value;
+                    this.RaisePropertyChanged("DateYear");
+                }
+            }
+        }
+        
+        public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            global::System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new global::System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}
