@@ -2,7 +2,6 @@ using System;
 using System.Web.UI;
 using _BelvirioCore.CmsDataServiceWcf;
 using System.Collections.Concurrent;
-using _BelvirioData;
 using System.Collections.Generic;
 
 namespace _BelvirioCore.Classes

@@ -64,7 +64,7 @@ namespace _BelvirioCore.Classes
 			try
 			{
 				belvirio_Asset_SelectByTreeIdResult image = new belvirio_Asset_SelectByTreeIdResult();
-				AssetItem asset = new AssetItem();
+				CmsDataServiceWcf.AssetItem asset = new CmsDataServiceWcf.AssetItem();
 				// Only one of the two records is fetched. The other stays as its new, empty
 				// instance.
 				if (HelperInternal.IsCmsApplication)

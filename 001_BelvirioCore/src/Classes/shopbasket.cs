@@ -18,8 +18,6 @@ using _BelvirioCore.Library;
 using _BelvirioCore.ShopLogic;
 using _BelvirioCore.CmsDataServiceWcf;
 
-using _BelvirioData;
-
 namespace _BelvirioCore.Classes
 {
     public static class ShopBasket

@@ -60,7 +60,7 @@ namespace _BelvirioCore.Handlers
                 }
                 else
                 {
-                    var fileObject = Helper.Data.belvirio_UserAssignedLinks_SelectAsset(userId, UploadType.Both, UserAssignedLinkType.Asset, assetId);
+                    var fileObject = Helper.Data.belvirio_UserAssignedLinks_SelectAsset(userId, UploadType.Both, CmsDataServiceWcf.UserAssignedLinkType.Asset, assetId);
 
                     if (fileObject != null)
                     {

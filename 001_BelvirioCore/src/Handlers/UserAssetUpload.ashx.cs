@@ -178,7 +178,7 @@ namespace _BelvirioCore.Handlers
                             string groupName = Helper.ToCamelCase(group);
                             if (groupName.Length == 0) groupName = "NULL";
 
-                            var newAssetId = Helper.Data.belvirio_UserAssignedLinks_Insert(UserAssignedLinkType.Asset, WebUser.UserId, originalName, fileExt, fileName_orig, newFileName, "/uploaded_assets/user_files/user_" + WebUser.UserId + "/", groupName);
+                            var newAssetId = Helper.Data.belvirio_UserAssignedLinks_Insert(CmsDataServiceWcf.UserAssignedLinkType.Asset, WebUser.UserId, originalName, fileExt, fileName_orig, newFileName, "/uploaded_assets/user_files/user_" + WebUser.UserId + "/", groupName);
 
                             file.delete_url = string.Format("/DeleteAsset.aspx?id={0}", newAssetId.NewUserAssignedLinkId);
                         }
