@@ -86,7 +86,7 @@ namespace _BelvirioCore.Classes
                     {
                         // Parameters are matched by name, ignoring case. Any parameter not matched
                         // here takes the next caller argument, in order.
-                        if (targetParam.Name.ToLower() == "ngagesitekey")
+                        if (targetParam.Name.ToLower() == "belviriositekey")
                         {
                             list.Add(_belvirioServiceKey);
                             continue;

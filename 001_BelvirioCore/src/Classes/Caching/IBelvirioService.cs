@@ -121,10 +121,9 @@ namespace _BelvirioCore.Classes.Caching
 
         /// <summary>
         /// Takes several tree ids packed into one string, unlike the single-id overload above,
-        /// which takes a long. The blocking form returns a List, while the Task form returns an
-        /// array. A caller switching between the two must adapt to that.
+        /// which takes a long.
         /// </summary>
-        System.Collections.Generic.List<_BelvirioCore.CmsDataServiceWcf.PageItem> belvirio_Pages_SelectCurrentRevision_ByTreeIds(string treeIds);
+        _BelvirioCore.CmsDataServiceWcf.PageItem[] belvirio_Pages_SelectCurrentRevision_ByTreeIds(string treeIds);
 
         System.Threading.Tasks.Task<_BelvirioCore.CmsDataServiceWcf.PageItem[]> belvirio_Pages_SelectCurrentRevision_ByTreeIdsAsync(string treeIds);
 
@@ -136,9 +135,9 @@ namespace _BelvirioCore.Classes.Caching
 
         System.Threading.Tasks.Task<_BelvirioCore.CmsDataServiceWcf.PageItem[]> belvirio_Pages_SelectChildrenCurrentRevision_ByTreeIdAsync(long treeId, int itemIndex, int itemCount, string tagList, System.Nullable<System.DateTime> archiveMonth, string orderBy);
 
-        _BelvirioCore.CmsDataServiceWcf.PageItem[] belvirio_Pages_SelectAllBySiteId(long siteId, int itemIndex, int itemCount, string tagList, string orderBy);
+        _BelvirioCore.CmsDataServiceWcf.PageItem[] belvirio_Pages_SelectAllBySiteId(int itemIndex, int itemCount, string tagList, string orderBy);
 
-        System.Threading.Tasks.Task<_BelvirioCore.CmsDataServiceWcf.PageItem[]> belvirio_Pages_SelectAllBySiteIdAsync(long siteId, int itemIndex, int itemCount, string tagList, string orderBy);
+        System.Threading.Tasks.Task<_BelvirioCore.CmsDataServiceWcf.PageItem[]> belvirio_Pages_SelectAllBySiteIdAsync(int itemIndex, int itemCount, string tagList, string orderBy);
 
         _BelvirioCore.CmsDataServiceWcf.PageItem[] belvirio_Pages_SelectChildrenCurrentRevision_ByTreeIds(string treeIds, int itemIndex, int itemCount, string tagList, System.Nullable<System.DateTime> archiveMonth, string orderBy);
 
@@ -519,9 +518,9 @@ namespace _BelvirioCore.Classes.Caching
 
         System.Threading.Tasks.Task<_BelvirioCore.CmsDataServiceWcf.belvirio_MediaPlayLists_SelectByTreeIdResult[]> belvirio_MediaPlayLists_SelectByTreeIdAsync(long treeId);
 
-        int belvirio_Order_Dispatched(long orderId, string trackingCode, string trackingUrl, string loggedInUser);
+        int belvirio_Order_Dispatched(long orderId, string trackingCode, string trackingUrl, string loggedInUser, string feedback, System.DateTime dispatchDate);
 
-        System.Threading.Tasks.Task<int> belvirio_Order_DispatchedAsync(long orderId, string trackingCode, string trackingUrl, string loggedInUser);
+        System.Threading.Tasks.Task<int> belvirio_Order_DispatchedAsync(long orderId, string trackingCode, string trackingUrl, string loggedInUser, string feedback, System.DateTime dispatchDate);
 
         _BelvirioCore.CmsDataServiceWcf.belvirio_Order_InvoiceByOrderIdResult belvirio_Order_InvoiceByOrderId(long orderId, bool isDeliveryNote, long emailTemplateId);
 
@@ -636,7 +635,7 @@ namespace _BelvirioCore.Classes.Caching
         /// </summary>
         _BelvirioCore.CmsDataServiceWcf.belvirio_UserTypeCodeValidateResult belvirio_UserTypeCodeValidate(long userId, string promoCode);
 
-        System.Threading.Tasks.Task<_BelvirioCore.CmsDataServiceWcf.belvirio_UserTypeCodeValidateResult[]> belvirio_UserTypeCodeValidateAsync(long userId, string promoCode);
+        System.Threading.Tasks.Task<_BelvirioCore.CmsDataServiceWcf.belvirio_UserTypeCodeValidateResult> belvirio_UserTypeCodeValidateAsync(long userId, string promoCode);
 
         _BelvirioCore.CmsDataServiceWcf.belvirio_DeliveryOptions_SelectAllResult[] belvirio_DeliveryOptions_SelectAll();
 
@@ -691,6 +690,6 @@ namespace _BelvirioCore.Classes.Caching
         /// </summary>
         DataTable GetCustomData(string storedProcedureName, Dictionary<string, object> paramaters, string nameOfTableToReturn);
 
-        System.Threading.Tasks.Task<DataTable> GetCustomDataAsync(string storedProcedureName, Dictionary<string, object> paramaters, string nameOfTableToReturn);
+        System.Threading.Tasks.Task<string> GetCustomDataAsync(string storedProcedureName, Dictionary<string, object> paramaters, string nameOfTableToReturn);
     }
 }

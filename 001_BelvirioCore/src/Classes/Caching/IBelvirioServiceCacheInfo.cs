@@ -45,7 +45,7 @@ namespace _BelvirioCore.Classes.Caching
         /// <param name="userId">The user id.</param>
         /// <returns>CmsDataServiceWcf.belvirio_Order_SelectByUserIdResult</returns>
         [TempCache]
-        _BelvirioCore.CmsDataServiceWcf.belvirio_Order_SelectByUserIdResult[] belvirio_Order_SelectByUserId(string belvirioSiteKey, long userId);
+        _BelvirioCore.CmsDataServiceWcf.belvirio_Order_SelectByUserIdResult[] belvirio_Order_SelectByUserId(string belvirioSiteKey, long userId, long siteId);
 
         /// <summary>
         /// Orders the items select by order id.
@@ -206,7 +206,7 @@ namespace _BelvirioCore.Classes.Caching
         /// <param name="isPreviewMode">if set to <c>true</c> [is preview mode].</param>
         /// <returns>CmsDataServiceWcf.belvirio_ECommerceMerchants_Select_ByMerchantNameResult</returns>
         [FixedExpirationCache(300)]
-        CmsDataServiceWcf.belvirio_ECommerceMerchants_Select_ByMerchantNameResult belvirio_ECommerceMerchants_Select_ByMerchantName(string belvirioSiteKey, string merchantName, bool isPreviewMode);
+        CmsDataServiceWcf.belvirio_ECommerceMerchants_Select_ByMerchantNameResult belvirio_ECommerceMerchants_Select_ByMerchantName(string belvirioSiteKey, long siteId, string merchantName, bool isPreviewMode);
 
         /// <summary>
         /// Advert_s the by type id.
@@ -354,7 +354,7 @@ namespace _BelvirioCore.Classes.Caching
         /// <param name="parentTreeId">The parent tree id.</param>
         /// <returns>CmsDataServiceWcf.belvirio_Tags_SelectByParentIdResult</returns>
         [FixedExpirationCache(60)]
-        CmsDataServiceWcf.belvirio_Tags_SelectByParentIdResult[] belvirio_Tags_SelectByParentId(string belvirioSiteKey, long parentTreeId);
+        CmsDataServiceWcf.belvirio_Tags_SelectByParentIdResult[] belvirio_Tags_SelectByParentId(string belvirioSiteKey, long parentTreeId, long siteId);
 
 
 
@@ -421,10 +421,10 @@ namespace _BelvirioCore.Classes.Caching
         /// <param name="siteId">The site id.</param>
         /// <param name="sizeIds">The size ids.</param>
         /// <param name="basketWeight">Weight of the basket.</param>
-        /// <param name="countryCode">The country code.</param>
+        /// <param name="countryCodeId">The country code id.</param>
         /// <returns>CmsDataServiceWcf.belvirio_DeliveryOptions_SelectBySiteIdResult</returns>
         [FixedExpirationCache(1500)]
-        CmsDataServiceWcf.belvirio_DeliveryOptions_SelectBySiteIdResult[] belvirio_DeliveryOptions_SelectBySiteId(string belvirioSiteKey, long siteId, string sizeIds, double basketWeight, string countryCode);
+        CmsDataServiceWcf.belvirio_DeliveryOptions_SelectBySiteIdResult[] belvirio_DeliveryOptions_SelectBySiteId(string belvirioSiteKey, long siteId, string sizeIds, double basketWeight, long countryCodeId);
 
         /// <summary>
         /// Deliveries the option costs select by delivery option identifier.
@@ -525,7 +525,7 @@ namespace _BelvirioCore.Classes.Caching
         /// <returns>CmsDataServiceWcf.belvirio_Users_SelectAllWebResult</returns>
         [ClearFixedCache]
         [FixedExpirationCache(300)]
-        _BelvirioCore.CmsDataServiceWcf.belvirio_Users_SelectAllWebResult[] belvirio_Users_SelectAllWeb(string belvirioSiteKey);
+        _BelvirioCore.CmsDataServiceWcf.belvirio_Users_SelectAllWebResult[] belvirio_Users_SelectAllWeb(string belvirioSiteKey, System.DateTime dateLastReceived);
 
         /// <summary>
         /// Stocks the filters select.
@@ -845,12 +845,10 @@ namespace _BelvirioCore.Classes.Caching
 
         /// <summary>
         /// Returns the latest pages found recursively under parentId, limited by itemCount and
-        /// tagList and narrowed by dateMonth and dateYear. Unlike the neighbouring members it
-        /// returns a List rather than an array, so callers that change the list may be working on a
-        /// result that is still held in the tree cache.
+        /// tagList and narrowed by dateMonth and dateYear.
         /// </summary>
         [TreeCache]
-        System.Collections.Generic.List<_BelvirioCore.CmsDataServiceWcf.PageItem> belvirio_Pages_SelectLatestRecursive_ByTreeId(string belvirioSiteKey, long parentId, bool isPreviewSite, int itemCount, string tagList, long languageId, int dateMonth, int dateYear);
+        _BelvirioCore.CmsDataServiceWcf.PageItem[] belvirio_Pages_SelectLatestRecursive_ByTreeId(string belvirioSiteKey, long parentId, bool isPreviewSite, int itemCount, string tagList, int dateMonth, int dateYear, long languageId);
 
         /// <summary>
         /// Pages the select dates latest recursive by tree identifier.
@@ -861,7 +859,7 @@ namespace _BelvirioCore.Classes.Caching
         /// <param name="languageId">The language id.</param>
         /// <returns>CmsDataServiceWcf.belvirio_Pages_SelectDatesLatestRecursive_ByTreeIdResult</returns>
         [TreeCache]
-        _BelvirioCore.CmsDataServiceWcf.belvirio_Pages_SelectDatesLatestRecursive_ByTreeIdResult[] belvirio_Pages_SelectDatesLatestRecursive_ByTreeId(string belvirioSiteKey, long parentId, bool isPreviewSite, string tagList, long languageId);
+        _BelvirioCore.CmsDataServiceWcf.belvirio_Pages_SelectDatesLatestRecursive_ByTreeIdResult[] belvirio_Pages_SelectDatesLatestRecursive_ByTreeId(string belvirioSiteKey, long parentId, bool isPreviewSite, string tagList, long languageId, long siteId);
 
     }
 
