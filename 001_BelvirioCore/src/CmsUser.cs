@@ -2,13 +2,11 @@ using System;
 using System.Linq;
 using System.Collections.Generic;
 using System.Web;
-using _BelvirioCore.User.Admin;
 using System.DirectoryServices;
 using _BelvirioData;
 using System.Collections.Concurrent;
-using _BelvirioCore.Utilities;
+using _BelvirioCore.Classes;
 using System.Web.Hosting;
-using _BelvirioData.Extensions;
 
 namespace _BelvirioCore
 {

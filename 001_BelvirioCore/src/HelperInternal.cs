@@ -14,7 +14,6 @@ using System.Web.Script.Serialization;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Xml.Serialization;
-using _BelvirioCore.Bespoke;
 using _BelvirioCore.Classes;
 using _BelvirioCore.Classes.Caching;
 using _BelvirioCore.Enums;
@@ -483,9 +482,17 @@ namespace _BelvirioCore
         /// <param name="warningId">A custom warning number for tracking purposes. NO NEGATIVE NUMBERS! 
         /// BelvirioWarning, WarningId must be greater than 0 (check that the catch is allowed to be called)</param>
         // ReSharper disable once UnusedMember.Local
-        internal static void LogWarning(Exception ex, int warningId)
+        internal static void LogWarning(this Exception ex, int warningId)
         {
             GetInstance().LogWarning(ex, warningId);
+        }
+
+        /// <summary>
+        /// Logs the warning without a custom warning number (0).
+        /// </summary>
+        internal static void LogWarning(Exception ex)
+        {
+            GetInstance().LogWarning(ex, 0);
         }
 
 

@@ -3,7 +3,6 @@ using System.Web;
 using System.Collections.Generic;
 using System.Linq;
 using System.IO;
-using HelperInternal;
 using _BelvirioCore;
 using _BelvirioData;
 

@@ -14,7 +14,6 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 
 using _BelvirioCore;
-using _BelvirioCore.Library;
 using _BelvirioCore.ShopLogic;
 using _BelvirioCore.CmsDataServiceWcf;
 

@@ -4,7 +4,6 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Linq;
 using System.Web;
-using _BelvirioCore.Extensions;
 using System.Configuration;
 using System.Text;
 using Microsoft.VisualBasic.FileIO;

@@ -1,17 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.Web;
-using _BelvirioCore.Globalization;
 using _BelvirioCore;
-using _BelvirioData.Globalization;
-using _BelvirioData.Infrastructure;
 using _BelvirioData;
-using _BelvirioData.Security;
-using _BelvirioData.Services;
-using _BelvirioData.Logic;
 using SimpleInjector;
 using SimpleInjector.Integration.Web;
-using _BelvirioCore.mvp;
 
 /// <summary>
 /// Service that runs at page startup

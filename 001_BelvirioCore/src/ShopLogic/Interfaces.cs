@@ -1,4 +1,3 @@
-using _BelvirioData.EcomDAOs;
 using System;
 using System.Collections.Generic;
 using System.Linq;

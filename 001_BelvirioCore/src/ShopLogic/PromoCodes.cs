@@ -5,7 +5,6 @@ using System.Web;
 using _BelvirioCore.Classes;
 using System.Data.Linq.Mapping;
 using _BelvirioCore.CmsDataServiceWcf;
-using _BelvirioCore.AServices;
 
 namespace _BelvirioCore.ShopLogic
 {

@@ -3,7 +3,6 @@ namespace _BelvirioCore.Classes.PaymentMerchants {
 
     using _BelvirioCore.Classes;
 
-    using _BelvirioData.Web;
 
 
     /// <summary>

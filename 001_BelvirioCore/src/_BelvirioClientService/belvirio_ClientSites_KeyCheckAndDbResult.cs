@@ -1,0 +1,8 @@
+namespace _BelvirioCore._BelvirioClientService {
+    using System.Xml.Serialization;
+    
+    
+    [XmlType(Namespace="http://tempuri.org/")]
+    public partial class belvirio_ClientSites_KeyCheckAndDbResult {
+    }
+}
