@@ -36,16 +36,16 @@ namespace _BelvirioCore.Classes.PaymentMerchants {
 
     /// <summary>
     /// The numbers may be stored with orders, so keep existing values unchanged. ProcessingOrder
-    /// equals PaymentComplete (2) and Complete equals OrderComplete (4), so each pair is the same
-    /// value and cannot be told apart; ToString gives one name for each pair. The values 6 and 7
-    /// are unused.
+    /// and Cleared equal PaymentComplete (2), Complete and Completed equal OrderComplete (4), and
+    /// Declined equals PaymentError (5), so names sharing a value cannot be told apart; ToString
+    /// gives one name for each value. The values 6 and 7 are unused.
     /// </summary>
     public enum PaymentStatuses {
         AwatingPayment = 1,
-        PaymentComplete = 2, ProcessingOrder = PaymentComplete,
+        PaymentComplete = 2, ProcessingOrder = PaymentComplete, Cleared = PaymentComplete,
         OrderDispatched = 3,
-        OrderComplete = 4, Complete = OrderComplete,
-        PaymentError = 5,
+        OrderComplete = 4, Complete = OrderComplete, Completed = OrderComplete,
+        PaymentError = 5, Declined = PaymentError,
         AccountNewOrder = 8,
         AccountPaymentRequired = 9,
         PartOrder = 10
