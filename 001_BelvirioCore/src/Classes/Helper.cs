@@ -320,7 +320,7 @@ namespace _BelvirioCore.Classes
         /// <summary>
         ///     Gets the site data.
         /// </summary>
-        public static belvirio_Site_Select_ByIdResult SiteData
+        public static CmsDataServiceWcf.belvirio_Site_Select_ByIdResult SiteData
         {
             get
             {
@@ -497,7 +497,7 @@ namespace _BelvirioCore.Classes
         /// <summary>
         ///     Gets the country list.
         /// </summary>
-        public static List<belvirio_AddressCountryCodes_SelectAllResult> CountryList
+        public static List<CmsDataServiceWcf.belvirio_AddressCountryCodes_SelectAllResult> CountryList
         {
             get
             {
@@ -732,7 +732,7 @@ namespace _BelvirioCore.Classes
         /// <returns>
         /// The <see cref="List{T}"/>.
         /// </returns>
-        public static List<belvirio_AddressStates_SelectByCountryIdResult> StateList(int countryId)
+        public static List<CmsDataServiceWcf.belvirio_AddressStates_SelectByCountryIdResult> StateList(int countryId)
         {
             return GetInstance().StateList(countryId);
         }
@@ -1395,7 +1395,7 @@ namespace _BelvirioCore.Classes
         /// <returns>
         /// The <see cref="AssetBase"/>.
         /// </returns>
-        public static AssetBase CachedAssetItemAdd(string key, long assetId, bool loadThumbnail, int maxHeight, int width)
+        public static AssetBase CachedAssetItemAdd(string key, long assetId, bool loadThumbnail = false, int maxHeight = 0, int width = 0)
         {
             // Adds to the same store exposed by CachedAssetItems, keyed by the given key. The
             // AssetBase that is returned is the cached item.
