@@ -1395,7 +1395,7 @@ namespace _BelvirioCore.Classes
         /// <returns>
         /// The <see cref="AssetBase"/>.
         /// </returns>
-        public static AssetBase CachedAssetItemAdd(string key, long assetId, bool loadThumbnail, int maxHeight, int width)
+        public static AssetBase CachedAssetItemAdd(string key, long assetId, bool loadThumbnail = false, int maxHeight = 0, int width = 0)
         {
             // Adds to the same store exposed by CachedAssetItems, keyed by the given key. The
             // AssetBase that is returned is the cached item.
