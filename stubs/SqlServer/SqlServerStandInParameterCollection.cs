@@ -1,0 +1,113 @@
+// Stands in for SQL Server's parameter collection (System.Data.SqlClient.SqlParameterCollection): the
+// parameters of one SqlServerStandInCommand, found by position or by name.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Data.Common;
+
+namespace SqlServerStandIn
+{
+    public sealed class SqlServerStandInParameterCollection : DbParameterCollection
+    {
+        private readonly List<DbParameter> _parameters = new List<DbParameter>();
+
+        public override int Count
+        {
+            get { return _parameters.Count; }
+        }
+
+        public override object SyncRoot
+        {
+            get { return ((ICollection)_parameters).SyncRoot; }
+        }
+
+        public override int Add(object value)
+        {
+            _parameters.Add((DbParameter)value);
+            return _parameters.Count - 1;
+        }
+
+        public override void AddRange(Array values)
+        {
+            foreach (var value in values)
+            {
+                Add(value);
+            }
+        }
+
+        public override void Clear()
+        {
+            _parameters.Clear();
+        }
+
+        public override bool Contains(object value)
+        {
+            return _parameters.Contains((DbParameter)value);
+        }
+
+        public override bool Contains(string value)
+        {
+            return IndexOf(value) >= 0;
+        }
+
+        public override void CopyTo(Array array, int index)
+        {
+            ((ICollection)_parameters).CopyTo(array, index);
+        }
+
+        public override IEnumerator GetEnumerator()
+        {
+            return _parameters.GetEnumerator();
+        }
+
+        public override int IndexOf(object value)
+        {
+            return _parameters.IndexOf((DbParameter)value);
+        }
+
+        public override int IndexOf(string parameterName)
+        {
+            return _parameters.FindIndex(p => p.ParameterName == parameterName);
+        }
+
+        public override void Insert(int index, object value)
+        {
+            _parameters.Insert(index, (DbParameter)value);
+        }
+
+        public override void Remove(object value)
+        {
+            _parameters.Remove((DbParameter)value);
+        }
+
+        public override void RemoveAt(int index)
+        {
+            _parameters.RemoveAt(index);
+        }
+
+        public override void RemoveAt(string parameterName)
+        {
+            _parameters.RemoveAt(IndexOf(parameterName));
+        }
+
+        protected override DbParameter GetParameter(int index)
+        {
+            return _parameters[index];
+        }
+
+        protected override DbParameter GetParameter(string parameterName)
+        {
+            return _parameters[IndexOf(parameterName)];
+        }
+
+        protected override void SetParameter(int index, DbParameter value)
+        {
+            _parameters[index] = value;
+        }
+
+        protected override void SetParameter(string parameterName, DbParameter value)
+        {
+            _parameters[IndexOf(parameterName)] = value;
+        }
+    }
+}
