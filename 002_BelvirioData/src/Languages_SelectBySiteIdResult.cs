@@ -5,6 +5,8 @@ namespace _BelvirioData
 		
 		private bool _IsPrimary;
 		
+		private long _LanguageId;
+		
 		public Languages_SelectBySiteIdResult()
 		{
 		}
@@ -21,6 +23,22 @@ namespace _BelvirioData
 				if ((this._IsPrimary != value))
 				{
 					this._IsPrimary = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_LanguageId", DbType="BigInt NOT NULL")]
+		public long LanguageId
+		{
+			get
+			{
+				return this._LanguageId;
+			}
+			set
+			{
+				if ((this._LanguageId != value))
+				{
+					this._LanguageId = value;
 				}
 			}
 		}

@@ -9,6 +9,8 @@ namespace _BelvirioData
 		
 		private System.DateTime _CreatedDate;
 		
+		private long _Id;
+		
 		public belvirio_Navigation_SelectByParentResult()
 		{
 		}
@@ -57,6 +59,22 @@ namespace _BelvirioData
 				if ((this._CreatedDate != value))
 				{
 					this._CreatedDate = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Id", DbType="BigInt NOT NULL")]
+		public long Id
+		{
+			get
+			{
+				return this._Id;
+			}
+			set
+			{
+				if ((this._Id != value))
+				{
+					this._Id = value;
 				}
 			}
 		}

@@ -39,5 +39,14 @@ namespace _BelvirioCore.Classes
         int WebUserLoginExpiry { get; }
         bool IsMvcSite { get; }
         bool IsCmsApplication { get; }
+        string AddThisUsername { get; }
+        bool IsMobileApplication { get; }
+        bool IsTabletApplication { get; }
+        string LoginPopupUrl { get; }
+        bool UseConfigForWcf { get; }
+        bool BelvirioIsPreviewMode { get; }
+        string BelvirioServiceUrl { get; }
+        string DefaultAddressCountry { get; }
+        long SiteId { get; }
     }
 }

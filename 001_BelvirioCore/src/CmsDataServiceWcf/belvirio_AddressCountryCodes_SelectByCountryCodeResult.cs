@@ -12,6 +12,15 @@ namespace _BelvirioCore.CmsDataServiceWcf {
         [global::System.Runtime.Serialization.OptionalFieldAttribute()]
         private bool TaxAllowedField;
         
+        [global::System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string MobileRegexField;
+        
+        [global::System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string PhoneRegexField;
+        
+        [global::System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string PostcodeRegexField;
+        
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public global::System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
@@ -31,6 +40,45 @@ namespace _BelvirioCore.CmsDataServiceWcf {
                 if ((this.TaxAllowedField.Equals(value) != true)) {
                     this.TaxAllowedField = value;
                     this.RaisePropertyChanged("TaxAllowed");
+                }
+            }
+        }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public string MobileRegex {
+            get {
+                return this.MobileRegexField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.MobileRegexField, value) != true)) {
+                    this.MobileRegexField = value;
+                    this.RaisePropertyChanged("MobileRegex");
+                }
+            }
+        }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public string PhoneRegex {
+            get {
+                return this.PhoneRegexField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.PhoneRegexField, value) != true)) {
+                    this.PhoneRegexField = value;
+                    this.RaisePropertyChanged("PhoneRegex");
+                }
+            }
+        }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public string PostcodeRegex {
+            get {
+                return this.PostcodeRegexField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.PostcodeRegexField, value) != true)) {
+                    this.PostcodeRegexField = value;
+                    this.RaisePropertyChanged("PostcodeRegex");
                 }
             }
         }

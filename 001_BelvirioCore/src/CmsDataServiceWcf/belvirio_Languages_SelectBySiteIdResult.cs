@@ -9,6 +9,9 @@ namespace _BelvirioCore.CmsDataServiceWcf {
         [global::System.NonSerializedAttribute()]
         private global::System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
+        [global::System.Runtime.Serialization.OptionalFieldAttribute()]
+        private long LanguageIdField;
+        
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public global::System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
@@ -16,6 +19,19 @@ namespace _BelvirioCore.CmsDataServiceWcf {
             }
             set {
                 this.extensionDataField = value;
+            }
+        }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public long LanguageId {
+            get {
+                return this.LanguageIdField;
+            }
+            set {
+                if ((this.LanguageIdField.Equals(value) != true)) {
+                    this.LanguageIdField = value;
+                    this.RaisePropertyChanged("LanguageId");
+                }
             }
         }
         

@@ -18,6 +18,9 @@ namespace _BelvirioCore.CmsDataServiceWcf {
         [global::System.Runtime.Serialization.OptionalFieldAttribute()]
         private string TitleField;
         
+        [global::System.Runtime.Serialization.OptionalFieldAttribute()]
+        private long IdField;
+        
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public global::System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
@@ -63,6 +66,19 @@ namespace _BelvirioCore.CmsDataServiceWcf {
                 if ((object.ReferenceEquals(this.TitleField, value) != true)) {
                     this.TitleField = value;
                     this.RaisePropertyChanged("Title");
+                }
+            }
+        }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public long Id {
+            get {
+                return this.IdField;
+            }
+            set {
+                if ((this.IdField.Equals(value) != true)) {
+                    this.IdField = value;
+                    this.RaisePropertyChanged("Id");
                 }
             }
         }

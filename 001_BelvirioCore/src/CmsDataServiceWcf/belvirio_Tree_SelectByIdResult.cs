@@ -9,6 +9,9 @@ namespace _BelvirioCore.CmsDataServiceWcf {
         [global::System.NonSerializedAttribute()]
         private global::System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
+        [global::System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string TreeObjectTypeField;
+        
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public global::System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
@@ -16,6 +19,19 @@ namespace _BelvirioCore.CmsDataServiceWcf {
             }
             set {
                 this.extensionDataField = value;
+            }
+        }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public string TreeObjectType {
+            get {
+                return this.TreeObjectTypeField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.TreeObjectTypeField, value) != true)) {
+                    this.TreeObjectTypeField = value;
+                    this.RaisePropertyChanged("TreeObjectType");
+                }
             }
         }
         

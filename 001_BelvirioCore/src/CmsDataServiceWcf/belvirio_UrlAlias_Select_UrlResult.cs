@@ -12,6 +12,12 @@ namespace _BelvirioCore.CmsDataServiceWcf {
         [global::System.Runtime.Serialization.OptionalFieldAttribute()]
         private global::System.Nullable<System.DateTime> DateModifiedField;
         
+        [global::System.Runtime.Serialization.OptionalFieldAttribute()]
+        private long TreeIdField;
+        
+        [global::System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string FileLocationField;
+        
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public global::System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
@@ -31,6 +37,32 @@ namespace _BelvirioCore.CmsDataServiceWcf {
                 if ((this.DateModifiedField.Equals(value) != true)) {
                     this.DateModifiedField = value;
                     this.RaisePropertyChanged("DateModified");
+                }
+            }
+        }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public long TreeId {
+            get {
+                return this.TreeIdField;
+            }
+            set {
+                if ((this.TreeIdField.Equals(value) != true)) {
+                    this.TreeIdField = value;
+                    this.RaisePropertyChanged("TreeId");
+                }
+            }
+        }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public string FileLocation {
+            get {
+                return this.FileLocationField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.FileLocationField, value) != true)) {
+                    this.FileLocationField = value;
+                    this.RaisePropertyChanged("FileLocation");
                 }
             }
         }

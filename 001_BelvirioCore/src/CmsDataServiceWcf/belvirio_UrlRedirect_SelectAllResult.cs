@@ -9,6 +9,15 @@ namespace _BelvirioCore.CmsDataServiceWcf {
         [global::System.NonSerializedAttribute()]
         private global::System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
+        [global::System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string UrlField;
+        
+        [global::System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string RedirectUrlField;
+        
+        [global::System.Runtime.Serialization.OptionalFieldAttribute()]
+        private global::System.Nullable<int> StatusCodeField;
+        
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public global::System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
@@ -16,6 +25,45 @@ namespace _BelvirioCore.CmsDataServiceWcf {
             }
             set {
                 this.extensionDataField = value;
+            }
+        }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public string Url {
+            get {
+                return this.UrlField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.UrlField, value) != true)) {
+                    this.UrlField = value;
+                    this.RaisePropertyChanged("Url");
+                }
+            }
+        }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public string RedirectUrl {
+            get {
+                return this.RedirectUrlField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.RedirectUrlField, value) != true)) {
+                    this.RedirectUrlField = value;
+                    this.RaisePropertyChanged("RedirectUrl");
+                }
+            }
+        }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.Nullable<int> StatusCode {
+            get {
+                return this.StatusCodeField;
+            }
+            set {
+                if ((this.StatusCodeField.Equals(value) != true)) {
+                    this.StatusCodeField = value;
+                    this.RaisePropertyChanged("StatusCode");
+                }
             }
         }
         

@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Linq;
 using System.Web;
 
 namespace _BelvirioCore.Handlers

@@ -1,4 +1,4 @@
-using static _BelvirioCore.Classes.Helper;
+using _BelvirioCore.Classes;
 using System;
 using System.IO;
 using System.Linq;

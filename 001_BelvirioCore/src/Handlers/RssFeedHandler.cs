@@ -3,7 +3,7 @@ using System.Linq;
 using System.Web;
 using System.Xml;
 using _BelvirioCore.CmsDataServiceWcf;
-using static _BelvirioCore.Classes.Helper;
+using _BelvirioCore.Classes;
 
 namespace _BelvirioCore.Handlers
 {

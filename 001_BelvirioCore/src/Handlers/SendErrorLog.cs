@@ -4,7 +4,7 @@ using System.Web;
 using System.Web.Services;
 using _BelvirioData;
 using System;
-using static _BelvirioCore.Classes.Helper;
+using _BelvirioCore.Classes;
 
 namespace _BelvirioCore.Handlers
 {

@@ -42,11 +42,7 @@ namespace _BelvirioCore.Services
             {
                 // The row's status code is used when it holds one, otherwise the redirect is
                 // permanent.
-                int statusCode;
-                if (!int.TryParse(redirect.StatusCode, out statusCode))
-                {
-                    statusCode = 301;
-                }
+                var statusCode = redirect.StatusCode ?? 301;
                 return response =>
                 {
                     response.StatusCode = statusCode;
