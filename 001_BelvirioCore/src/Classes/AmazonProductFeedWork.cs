@@ -136,7 +136,7 @@ namespace _BelvirioCore.Classes
                             // Relation is "PARENT:Theme" for a parent; any other first part makes
                             // the product a child, taking colour and size.
                             var parentSku = product.Relation.Split(":".ToCharArray());
-                            prod.ProductData.Item.Item.VariationData = new SportsVariationData()
+                            prod.ProductData.Item.VariationData = new SportsVariationData()
                             {
                                 ParentageSpecified = true
                             };

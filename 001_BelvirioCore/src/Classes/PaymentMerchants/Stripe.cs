@@ -52,7 +52,7 @@ namespace _BelvirioCore.Classes.PaymentMerchants
 
                         var options = new global::Stripe.Checkout.SessionCreateOptions
                         {
-                            PaymentMethodTypes = new List<string>
+                            AllowedPaymentMethodTypes = new List<string>
                         {
                           "card",
                         },
@@ -156,20 +156,23 @@ namespace _BelvirioCore.Classes.PaymentMerchants
                             {
                                 //add the order to the line items
                                 var lineOrder = new global::Stripe.Checkout.SessionLineItemOptions();
-                                lineOrder.Name = ShopBasket.BasketDescription;
-                                lineOrder.Description = ShopBasket.BasketDescription;
+                                lineOrder.PriceData = new global::Stripe.Checkout.SessionLineItemPriceDataOptions();
+                                lineOrder.PriceData.ProductData = new global::Stripe.Checkout.SessionLineItemPriceDataProductDataOptions();
+                                lineOrder.PriceData.ProductData.Name = ShopBasket.BasketDescription;
+                                lineOrder.PriceData.ProductData.Description = ShopBasket.BasketDescription;
                                 lineOrder.Quantity = 1;
-                                lineOrder.Currency = ShopBasket.Currency;
-                                lineOrder.Amount = long.Parse(order.Total.ToString("0.00").Replace(".",""));
+                                lineOrder.PriceData.Currency = ShopBasket.Currency;
+                                lineOrder.PriceData.UnitAmount = long.Parse(order.Total.ToString("0.00").Replace(".",""));
                                 lineItems.Add(lineOrder);
                             }
                             
                             var options = new global::Stripe.Checkout.SessionCreateOptions
                             {
-                                PaymentMethodTypes = new List<string>
+                                AllowedPaymentMethodTypes = new List<string>
                                 {
                                   "card",
                                 },
+                                Mode = "payment",
                                 LineItems = lineItems,
                                 SuccessUrl = successUrl,
                                 CancelUrl = cancelUrl,

@@ -121,25 +121,22 @@ namespace _BelvirioCore.Classes.PaymentMerchants
                                 }
                             }
                             
-                            var subscriptionOptions = new List<SessionSubscriptionDataItemOptions>(){
-                                new SessionSubscriptionDataItemOptions
+                            var subscriptionOptions = new List<SessionLineItemOptions>(){
+                                new SessionLineItemOptions
                                 {
-                                    Plan = info.StripePlanId,
+                                    Price = info.StripePlanId,
                                     Quantity = 1,
                                 }
                             };
-                            var subscriptionDataOptions = new SessionSubscriptionDataOptions
-                            {
-                                Items = subscriptionOptions,
-                            };
                             var checkoutSessionOptions = new SessionCreateOptions
                             {
-                                PaymentMethodTypes = new List<string> { "card" },
+                                AllowedPaymentMethodTypes = new List<string> { "card" },
+                                Mode = "subscription",
+                                LineItems = subscriptionOptions,
                                 SuccessUrl = successUrl,
                                 CancelUrl = cancelUrl,
                                 ClientReferenceId = "subscription_" + info.UserId,
                                 BillingAddressCollection = null,
-                                SubscriptionData = subscriptionDataOptions,
                                 Customer = foreignId
                             };
 
@@ -219,7 +216,7 @@ namespace _BelvirioCore.Classes.PaymentMerchants
                                 if (stripeEvent.Type == "customer.subscription.created")
                                 {
                                     var customerService = new CustomerService();
-                                    Customer stripeCustomer = customerService.Get(customerId);
+                                    Customer stripeCustomer = customerService.Get(customerId, new CustomerGetOptions { Expand = new List<string> { "subscriptions" } });
                                     string paymentMethodId = stripeCustomer.Subscriptions.FirstOrDefault().DefaultPaymentMethodId;
                                     var customerOptions = new CustomerUpdateOptions
                                     {

@@ -4,19 +4,23 @@ using System.IO;
 using System.Text.RegularExpressions;
 using System.Web;
 using _BelvirioCore.CmsDataServiceWcf;
+using static _BelvirioCore.Classes.TempStaticMembers;
 using Lucene.Net.Analysis;
+using Lucene.Net.Analysis.Core;
+using Lucene.Net.Analysis.Miscellaneous;
 using Lucene.Net.Analysis.Standard;
 using Lucene.Net.Documents;
-using Lucene.Net.QueryParsers;
+using Lucene.Net.QueryParsers.Classic;
 using Lucene.Net.Search;
 using Lucene.Net.Store;
 using Lucene.Net.Index;
-using Lucene.Net.Search.Function;
+using Lucene.Net.Queries.Function;
+using Lucene.Net.Queries.Function.ValueSources;
 using Lucene.Net.Search.Highlight;
 using Lucene.Net.Util;
 using Microsoft.CodeDom.Providers.DotNetCompilerPlatform;
 using Directory = System.IO.Directory;
-using Version = Lucene.Net.Util.Version;
+using Version = Lucene.Net.Util.LuceneVersion;
 
 namespace _BelvirioCore.Classes.Search
 {
@@ -29,12 +33,12 @@ namespace _BelvirioCore.Classes.Search
          {
             var fieldAnalyzer = new Dictionary<string, Analyzer>
                                    {
-                                      {"treeId", new StandardAnalyzer(Version.LUCENE_29)},
-                                      {"parentIds", new StandardAnalyzer(Version.LUCENE_29)},
-                                      {"title", new StandardAnalyzer(Version.LUCENE_29)},
-                                      {"shortDescriptionText", new StandardAnalyzer(Version.LUCENE_29)},
-                                      {"longDescriptionText", new StandardAnalyzer(Version.LUCENE_29)},
-                                      {"lastEditedBy", new StandardAnalyzer(Version.LUCENE_29)}
+                                      {"treeId", new StandardAnalyzer(Version.LUCENE_30)},
+                                      {"parentIds", new StandardAnalyzer(Version.LUCENE_30)},
+                                      {"title", new StandardAnalyzer(Version.LUCENE_30)},
+                                      {"shortDescriptionText", new StandardAnalyzer(Version.LUCENE_30)},
+                                      {"longDescriptionText", new StandardAnalyzer(Version.LUCENE_30)},
+                                      {"lastEditedBy", new StandardAnalyzer(Version.LUCENE_30)}
                                    };
 
             var analyzer = new PerFieldAnalyzerWrapper(new KeywordAnalyzer(), fieldAnalyzer);
@@ -73,7 +77,7 @@ namespace _BelvirioCore.Classes.Search
                using (var analyzer = BuildSearchAnalyzer())
                {
             
-                  var queryParser = new MultiFieldQueryParser(Lucene.Net.Util.Version.LUCENE_29, new[] { "title", "shortDescriptionText", "longDescriptionText" }, analyzer)
+                  var queryParser = new MultiFieldQueryParser(Version.LUCENE_30, new[] { "title", "shortDescriptionText", "longDescriptionText" }, analyzer)
                   {
                      DefaultOperator =
                          QueryParser.AND_OPERATOR
@@ -134,9 +138,9 @@ namespace _BelvirioCore.Classes.Search
                      searchQueryJustSearch.Add(new BooleanClause(rootTreeQuery, Occur.MUST));
                   }
 
-                  var numericQueryPublishStart = NumericRangeQuery.NewIntRange("publishedStartDateEpochNumeric", 0, epochNow, true, true);
+                  var numericQueryPublishStart = NumericRangeQuery.NewInt32Range("publishedStartDateEpochNumeric", 0, epochNow, true, true);
                   searchQueryJustSearch.Add(new BooleanClause(numericQueryPublishStart, Occur.MUST));
-                  var numericQueryPublishEnd = NumericRangeQuery.NewLongRange("publishedEndDateEpochNumeric", epochNow, long.MaxValue, true, true);
+                  var numericQueryPublishEnd = NumericRangeQuery.NewInt64Range("publishedEndDateEpochNumeric", epochNow, long.MaxValue, true, true);
                   searchQueryJustSearch.Add(new BooleanClause(numericQueryPublishEnd, Occur.MUST));
                   
                   searchQueryJustSearch.Add(new BooleanClause(query, Occur.MUST));
@@ -144,41 +148,40 @@ namespace _BelvirioCore.Classes.Search
                   if (!string.IsNullOrEmpty(objectType))
                      searchQueryJustSearch.Add(new BooleanClause(new TermQuery(new Term("objectType", objectType)), Occur.MUST));
 
-                  var sortField = new SortField(null, SortField.SCORE, reverse);
+                  var sortField = new SortField(null, SortFieldType.SCORE, reverse);
                   switch (orderBy)
                   {
                      case SearchOrder.LastEditedBy:
-                        sortField = new SortField("lastEditedByNotAnalysed", SortField.STRING, reverse);
+                        sortField = new SortField("lastEditedByNotAnalysed", SortFieldType.STRING, reverse);
                         break;
                      case SearchOrder.LastEditedDate:
-                        sortField = new SortField("lastEditDateEpochNumeric", SortField.LONG, reverse);
+                        sortField = new SortField("lastEditDateEpochNumeric", SortFieldType.INT64, reverse);
                         break;
                      case SearchOrder.PublishStartDate:
-                        sortField = new SortField("publishedStartDateEpochNumeric", SortField.INT, reverse);
+                        sortField = new SortField("publishedStartDateEpochNumeric", SortFieldType.INT32, reverse);
                         break;
                      case SearchOrder.Score:
                      case SearchOrder.ScoreBoostPublishedStartDate:
-                        sortField = new SortField(null, SortField.SCORE, !reverse);
+                        sortField = new SortField(null, SortFieldType.SCORE, !reverse);
                         break;
                      case SearchOrder.Title:
-                        sortField = new SortField("titleNotAnalysed", SortField.STRING, reverse);
+                        sortField = new SortField("titleNotAnalysed", SortFieldType.STRING, reverse);
                         break;
                   }
 
                   var sort = new Sort(sortField);
 
                   // create index searcher
-                  var indexSearcher = new IndexSearcher(searchDir, true);
-                  indexSearcher.SetDefaultFieldSortScoring(true, true);
+                  var indexSearcher = new IndexSearcher(DirectoryReader.Open(searchDir));
 
                   Query finalQuery = searchQueryJustSearch;
                   if (orderBy == SearchOrder.ScoreBoostPublishedStartDate)
                   { 
-                     var valSrcQuery = new ValueSourceQuery(new IntFieldSource("publishedStartDateEpochNumeric"));
+                     var valSrcQuery = new FunctionQuery(new Int32FieldSource("publishedStartDateEpochNumeric"));
                      finalQuery = new BelvirioScoreQuery(searchQueryJustSearch, valSrcQuery);
                   }
 
-                  var topDocs = indexSearcher.Search(finalQuery, null, int.MaxValue, sort);
+                  var topDocs = indexSearcher.Search(finalQuery, null, int.MaxValue, sort, true, true);
                   var searchItemCollection = new SearchItemCollection(topDocs, indexSearcher, query);
                   return searchItemCollection;
                }

@@ -5,25 +5,25 @@ using System.Web;
 using Lucene.Net.Analysis;
 using Lucene.Net.Documents;
 using Lucene.Net.Index;
-using Lucene.Net.QueryParsers;
+using Lucene.Net.QueryParsers.Classic;
 using Lucene.Net.Search;
 using Lucene.Net.Search.Highlight;
 using Lucene.Net.Store;
 using Lucene.Net.Util;
 using System.IO;
-using Version = Lucene.Net.Util.Version;
+using Version = Lucene.Net.Util.LuceneVersion;
 
 namespace _BelvirioCore.Classes.Search
 {
    public class SearchItemCollection : IDisposable
    {
-      private readonly Searcher _searcher;
+      private readonly IndexSearcher _searcher;
       private readonly TopDocs _topDocs;
       private readonly Query _query;
 
       public SearchItemCollection() { }
 
-      public SearchItemCollection(TopDocs topDocs, Searcher searcher, Query query)
+      public SearchItemCollection(TopDocs topDocs, IndexSearcher searcher, Query query)
       {
          _topDocs = topDocs;
          _searcher = searcher;
@@ -55,12 +55,12 @@ namespace _BelvirioCore.Classes.Search
          var pageEnd = pageStart + pageSize;
          if (pageEnd > Count) pageEnd = Count;
 
-         NoStopsStandardAnalyzer analyser = null;
+         Lucene.Net.Analysis.Standard.StandardAnalyzer analyser = null;
 
          Highlighter highlighter = null;
          if (highlightMatches)
          {
-            analyser = new NoStopsStandardAnalyzer(Version.LUCENE_30);
+            analyser = new Lucene.Net.Analysis.Standard.StandardAnalyzer(Version.LUCENE_30, Lucene.Net.Analysis.Util.CharArraySet.EMPTY_SET);
             // matched text formatter - will surround a word with <span> and </span> when it has been queried and found
             var formatter = new SimpleHTMLFormatter("<span>", "</span>");
             var fragmenter = new SimpleFragmenter(400);
@@ -84,7 +84,7 @@ namespace _BelvirioCore.Classes.Search
                {
                   fullText = fullText + " " + item.ShortDescriptionText;
                }
-               var tokenStream = analyser.TokenStream("", new StringReader(fullText));
+               var tokenStream = analyser.GetTokenStream("", new StringReader(fullText));
                item.MatchedText = highlighter.GetBestFragment(tokenStream, fullText);
             }
             returnList.Add(item);
@@ -94,27 +94,7 @@ namespace _BelvirioCore.Classes.Search
 
       public void Dispose()
       {
-         if (_searcher != null) _searcher.Dispose();
-      }
-
-      private class NoStopsStandardAnalyzer : Lucene.Net.Analysis.Standard.StandardAnalyzer
-      {
-         public NoStopsStandardAnalyzer(Version matchVersion) : this(matchVersion, new HashSet<String>())
-         {
-         }
-
-         public NoStopsStandardAnalyzer(Version matchVersion, ISet<String> stopWords) : base(matchVersion, new HashSet<String>())
-         {
-         }
-
-         public NoStopsStandardAnalyzer(Version matchVersion, FileInfo stopwords) : this(matchVersion, new HashSet<String>())
-         {
-         }
-
-         public NoStopsStandardAnalyzer(Version matchVersion, TextReader stopwords) : base(matchVersion, new HashSet<String>())
-         {
-         }
-
+         if (_searcher != null) _searcher.IndexReader.Dispose();
       }
    }
 }

@@ -1,14 +1,15 @@
 using System;
 using Lucene.Net.Index;
 using Lucene.Net.Search;
-using Lucene.Net.Search.Function;
+using Lucene.Net.Queries;
+using Lucene.Net.Queries.Function;
 
 namespace _BelvirioCore.Classes.Search
 {
 
    public class BelvirioScoreProvider : CustomScoreProvider
    {
-      public BelvirioScoreProvider(IndexReader reader) : base(reader) { }
+      public BelvirioScoreProvider(AtomicReaderContext context) : base(context) { }
 
       public override float CustomScore(int doc, float subQueryScore, float valSrcScore)
       {
@@ -38,14 +39,14 @@ namespace _BelvirioCore.Classes.Search
 
    public sealed class BelvirioScoreQuery : CustomScoreQuery
    {
-      public BelvirioScoreQuery(Query query, ValueSourceQuery valSrcQuery) : base(query, valSrcQuery)
+      public BelvirioScoreQuery(Query query, FunctionQuery valSrcQuery) : base(query, valSrcQuery)
       {
-         this.SetStrict(true);
+         this.IsStrict = true;
       }
 
-      protected override CustomScoreProvider GetCustomScoreProvider(IndexReader reader)
+      protected override CustomScoreProvider GetCustomScoreProvider(AtomicReaderContext context)
       {
-         return new BelvirioScoreProvider(reader);
+         return new BelvirioScoreProvider(context);
       }
    }
 }
