@@ -4,7 +4,6 @@ using System.Xml.Serialization;
 
 namespace MarketplaceWebService.Xml
 {
-    [XmlType(AnonymousType = true)]
     [XmlRoot(Namespace = "", IsNullable = false)]
     public class Sports
     {
