@@ -3,6 +3,7 @@ using System.Web;
 using System.Collections.Generic;
 using System.Linq;
 using System.IO;
+using static _BelvirioCore.HelperInternal;
 using _BelvirioCore;
 using _BelvirioData;
 

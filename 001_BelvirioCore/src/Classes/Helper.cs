@@ -1525,7 +1525,7 @@ namespace _BelvirioCore.Classes
             return GetInstance().RandomString(length, allowedChars);
         }
 
-        public static void LogWarning(Exception ex, int warningId)
+        public static void LogWarning(Exception ex, int warningId = 0)
         {
             GetInstance().LogWarning(ex, warningId);
         }
