@@ -52,11 +52,7 @@ namespace _BelvirioCore.Classes.Search
             {
                if (_path == null)
                {
-                  _path = HttpContext.Current.Server.MapPath("~/uploaded_classes/searchDir");
-                  if (Helper.Settings.SearchPath != null)
-                  {
-                     _path = Helper.Settings.SearchPath;
-                  }
+                  _path = Helper.Settings.SearchPath ?? HttpContext.Current.Server.MapPath("~/uploaded_classes/searchDir");
                }
                return _path;
             }
