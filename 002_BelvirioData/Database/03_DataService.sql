@@ -3,7 +3,8 @@
 -- that name, whose [Parameter(Name=...)] names it takes. The operation belvirio_ErrorLog_Insert stands
 -- for ErrorLog_Insert, and belvirio_Pages_SearchEngineExludeList for
 -- belvirio_Pages_SearchEngineExcludeList. Parameters that the operation does not pass come last, with
--- a default. Each returns the columns that the callers read of the operation's data-contract type.
+-- a default. Each returns the columns that the callers read of the operation's data-contract type; a
+-- procedure mapped to int is a void function, one with a result set returns one.
 
 -- Sites
 
@@ -14,12 +15,12 @@ $$ LANGUAGE sql;
 
 -- VatAmount is the site's tax rate; CmsUrl and the image sizes are the CMS's.
 CREATE FUNCTION "belvirio_Site_Select_ById"("Id" bigint)
-RETURNS TABLE ("Id" bigint, "SiteName" text, "SiteEmail" text, "SiteUrl" text, "CmsStyleSheetUrl" text,
+RETURNS TABLE ("SiteName" text, "SiteEmail" text, "SiteUrl" text, "CmsStyleSheetUrl" text,
     "SiteTreeId" bigint, "StockTreeId" bigint, "StockPageTreeId" bigint, "CategoryDisplayAmount" integer,
     "ProductDisplayAmount" integer, "ManageStockLevel" boolean, "BasketDescription" text, "MasterPageScripts" text,
     "ReceiptHtml" text, "InvoiceFooter" text, "Currency" text, "CurrencyDisplayCode" text, "VatAmount" double precision,
     "TaxLabel" text, "SiteLocation" text, "CmsUrl" text, "MainImageWidth" integer, "MainImageHeight" integer) AS $$
-    SELECT s."Id", s."SiteName", s."SiteEmail", s."SiteUrl", s."CmsStyleSheetUrl",
+    SELECT s."SiteName", s."SiteEmail", s."SiteUrl", s."CmsStyleSheetUrl",
         s."SiteTreeId", s."StockTreeId", s."StockPageTreeId", s."CategoryDisplayAmount",
         s."ProductDisplayAmount", s."ManageStockLevel", s."BasketDescription", s."MasterPageScripts",
         s."ReceiptHtml", s."InvoiceFooter", s."Currency", s."CurrencyDisplayCode", s."TaxAmount",
@@ -459,15 +460,23 @@ RETURNS TABLE ("UniqueBasketId" text, "StockId" bigint, "StockNo" text, "Title" 
 $$ LANGUAGE sql;
 
 CREATE FUNCTION "belvirio_ECommerceBaskets_DeleteByUserId"("SiteId" bigint, "UserId" bigint)
-RETURNS void AS $$
-    DELETE FROM "ECommerceBasketOptions" WHERE "SiteId" = $1 AND "UserId" = $2;
-    DELETE FROM "ECommerceBaskets" WHERE "SiteId" = $1 AND "UserId" = $2;
+RETURNS TABLE ("Deleted" boolean) AS $$
+    WITH options AS (
+        DELETE FROM "ECommerceBasketOptions" WHERE "SiteId" = $1 AND "UserId" = $2
+    ), lines AS (
+        DELETE FROM "ECommerceBaskets" WHERE "SiteId" = $1 AND "UserId" = $2 RETURNING "Id"
+    )
+    SELECT EXISTS (SELECT 1 FROM lines)
 $$ LANGUAGE sql;
 
 CREATE FUNCTION "belvirio_ECommerceBaskets_DeleteByUniqueBasketId"("SiteId" bigint, "UserId" bigint, "UniqueBasketId" text)
-RETURNS void AS $$
-    DELETE FROM "ECommerceBasketOptions" WHERE "SiteId" = $1 AND "UserId" = $2 AND "UniqueBasketId" = $3;
-    DELETE FROM "ECommerceBaskets" WHERE "SiteId" = $1 AND "UserId" = $2 AND "UniqueBasketId" = $3;
+RETURNS TABLE ("Deleted" boolean) AS $$
+    WITH options AS (
+        DELETE FROM "ECommerceBasketOptions" WHERE "SiteId" = $1 AND "UserId" = $2 AND "UniqueBasketId" = $3
+    ), lines AS (
+        DELETE FROM "ECommerceBaskets" WHERE "SiteId" = $1 AND "UserId" = $2 AND "UniqueBasketId" = $3 RETURNING "Id"
+    )
+    SELECT EXISTS (SELECT 1 FROM lines)
 $$ LANGUAGE sql;
 
 CREATE FUNCTION "belvirio_ECommerceBasketOptions_Update"("UserId" bigint, "StockId" bigint, "OptionId" bigint, "SiteId" bigint,
@@ -696,9 +705,10 @@ $$ LANGUAGE sql;
 
 CREATE FUNCTION "belvirio_EmailingUnsubscribe_InsertUpdate"("EmailTypeId" bigint, "EmailAddress" text, "Unscubscibe" boolean,
     "EmailGuid" text)
-RETURNS void AS $$
+RETURNS TABLE ("EmailAddress" text) AS $$
     INSERT INTO "EmailingUnsubscribe" ("EmailTypeId", "EmailAddress", "IsUnsubscribed", "EmailGuid")
     VALUES ($1, lower($2), $3, $4)
     ON CONFLICT ("EmailTypeId", "EmailAddress") DO UPDATE
     SET "IsUnsubscribed" = excluded."IsUnsubscribed", "EmailGuid" = excluded."EmailGuid"
+    RETURNING "EmailAddress"
 $$ LANGUAGE sql;
