@@ -596,9 +596,13 @@ namespace _BelvirioCore
 
             foreach (System.DirectoryServices.SearchResult result in search.FindAll())
             {
+                // A value the user lacks is read as empty, not as the one of the user before.
+                firstName = surname = companyName = email = objectGuid = string.Empty;
                 try
                 {
-                    objectGuid = new Guid((byte[])result.Properties["objectguid"][0]).ToString();
+                    // The GUID's 16 bytes; Mono's System.DirectoryServices gives every value as text.
+                    var guid = result.Properties["objectguid"][0];
+                    objectGuid = (guid is byte[] ? new Guid((byte[])guid) : new Guid(guid.ToString())).ToString();
                     firstName = result.Properties["givenname"][0].ToString();
                     surname = result.Properties["sn"][0].ToString();
                     email = result.Properties["mail"][0].ToString();

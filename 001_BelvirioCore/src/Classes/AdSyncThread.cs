@@ -78,6 +78,7 @@ namespace _BelvirioCore.Classes
             try
             {
                 IsExceuting = true;
+                LastSyncStatus = CmsUser.SyncActiveDirectory(HelperInternal.ActiveDirectory.Domain, HelperInternal.ActiveDirectory.Path, HelperInternal.ActiveDirectory.OUPath);
             }
             catch (Exception ex)
             {
