@@ -71,7 +71,7 @@ namespace eBay.Service.Call
         internal override void Answer(TradingApiServer.Seller seller)
         {
             var listing = TradingApiServer.FindActive(seller, Item.ItemID);
-            listing.Item = Item;
+            listing.Item = TradingApiServer.Copy(Item);
             ApiResponse = new ReviseFixedPriceItemResponseType();
         }
     }
@@ -120,7 +120,7 @@ namespace eBay.Service.Call
         {
             if (_itemId != null)
             {
-                _result = TradingApiServer.Find(seller, _itemId).Item;
+                _result = TradingApiServer.Copy(TradingApiServer.Find(seller, _itemId).Item);
                 return;
             }
 
@@ -130,7 +130,7 @@ namespace eBay.Service.Call
             {
                 throw new ApiException("No active item with SKU " + _sku + " was found for this seller.");
             }
-            _result = listing.Item;
+            _result = TradingApiServer.Copy(listing.Item);
         }
     }
 
@@ -158,7 +158,7 @@ namespace eBay.Service.Call
             var matches = seller.Listings
                 .Where(l => l.EndTime >= EndTimeFrom && l.EndTime <= EndTimeTo)
                 .Where(l => SKUArrayList == null || SKUArrayList.Count == 0 || SKUArrayList.Any(sku => TradingApiServer.HasSku(l.Item, sku)))
-                .Select(l => l.Item);
+                .Select(l => TradingApiServer.Copy(l.Item));
 
             if (Pagination != null && Pagination.EntriesPerPage > 0)
             {
@@ -200,7 +200,7 @@ namespace eBay.Service.Call
             if (_role == TradingRoleCodeType.Seller)
             {
                 _result.AddRange(seller.Orders.Where(o => o.CreatedTime >= _from && o.CreatedTime <= _to
-                    && (_status == OrderStatusCodeType.All || o.OrderStatus == _status)));
+                    && (_status == OrderStatusCodeType.All || o.OrderStatus == _status)).Select(TradingApiServer.Copy));
             }
         }
     }

@@ -4,7 +4,9 @@
 // eBay itself would have made (orders, categories, details).
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
+using System.Xml.Serialization;
 using eBay.Service.Call;
 using eBay.Service.Core.Sdk;
 using eBay.Service.Core.Soap;
@@ -76,9 +78,25 @@ namespace eBay.Service
         internal static string List(Seller seller, ItemType item)
         {
             var now = DateTime.Now;
+            item = Copy(item);
             item.ItemID = (++_lastItemId).ToString();
             seller.Listings.Add(new Listing { Item = item, StartTime = now, EndTime = now.Add(Duration(item.ListingDuration)) });
             return item.ItemID;
+        }
+
+        // What is sent and what comes back are copies, as they are through the Trading API's messages: a caller
+        // changing its item afterwards changes nothing here.
+        internal static T Copy<T>(T value)
+        {
+            var serializer = new XmlSerializer(typeof(T));
+            using (var text = new StringWriter())
+            {
+                serializer.Serialize(text, value);
+                using (var reader = new StringReader(text.ToString()))
+                {
+                    return (T)serializer.Deserialize(reader);
+                }
+            }
         }
 
         internal static Listing Find(Seller seller, string itemId)

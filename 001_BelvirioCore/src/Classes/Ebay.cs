@@ -167,7 +167,8 @@ namespace _BelvirioCore.Classes
             RelistFixedPriceItemCall apiCall = new RelistFixedPriceItemCall(GetApiContext());
 
             // The empty collection means no fields are removed from the relisted item. The item
-            // passed in is sent as the new listing data.
+            // passed in is sent as the new listing data, for the ended listing origItemId.
+            item.ItemID = origItemId;
             FeeTypeCollection fees = apiCall.RelistFixedPriceItem(item, new StringCollection());
 
             return apiCall.ItemID;
@@ -515,13 +516,14 @@ namespace _BelvirioCore.Classes
             }
 
             // A CatId of 0 means the top of the tree and returns the level-1 categories. Any other
-            // value returns the direct children of that category.
+            // value returns the direct children of that category. eBay gives a top-level category
+            // itself as its parent, so level 1 is never a child.
             if (CatId == 0)
             {
                 return _portalEbayCategorys.Where(a => a.CategoryLevel == 1).ToList();
             }
 
-            return _portalEbayCategorys.Where(a => a.ParentId == CatId).ToList();
+            return _portalEbayCategorys.Where(a => a.ParentId == CatId && a.CategoryLevel > 1).ToList();
 
         }
         #endregion
