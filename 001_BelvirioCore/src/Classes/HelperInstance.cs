@@ -818,10 +818,21 @@ namespace _BelvirioCore.Classes
             }
         }
 
+        /// <summary>
+        /// A type whose fields name an assembly the host lacks fails to load when it is looked at,
+        /// and is skipped like the types GetTypes could not load.
+        /// </summary>
         private static bool IsBelvirioControl(Type type)
         {
-            return type.IsClass && !type.IsAbstract && !type.ContainsGenericParameters &&
-                   (typeof(IWidget).IsAssignableFrom(type) || typeof(MetadataBase).IsAssignableFrom(type) || typeof(BelvirioControl).IsAssignableFrom(type));
+            try
+            {
+                return type.IsClass && !type.IsAbstract && !type.ContainsGenericParameters &&
+                       (typeof(IWidget).IsAssignableFrom(type) || typeof(MetadataBase).IsAssignableFrom(type) || typeof(BelvirioControl).IsAssignableFrom(type));
+            }
+            catch (TypeLoadException)
+            {
+                return false;
+            }
         }
 
         /// <summary>
