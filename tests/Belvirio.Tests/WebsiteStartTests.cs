@@ -45,17 +45,20 @@ namespace Belvirio.Tests
             Assert.Equal(HttpStatusCode.OK, page.StatusCode);
             var html = _programs.Text(page);
             Assert.Matches(new Regex("<title>\\s*Our team - " + SiteName + "\\s*</title>"), html);
-            Assert.Contains("<meta name=\"description\" content=\"The people behind the demo shop.\" />", html);
             Assert.Contains("<meta property=\"og:title\" content=\"Our team\" />", html);
             Assert.Contains("<meta property=\"og:url\" content=\"http://127.0.0.1:8080/about-us/our-team/\" />", html);
+            Assert.Contains("<meta property=\"og:description\" content=\"The people behind the demo shop.\" />", html);
             Assert.Contains("<script type=\"application/ld+json\">", html);
             Assert.Contains("<p>Three people run the demo shop.</p>", html);
 
             // No page and no redirect: the request goes on to ASP.NET, whose 404 the start-up's error
-            // handling sends to /server-error-handler/.
+            // handling sends through /server-error-handler/ to the custom error page.
             var unknown = _programs.Get(ProgramsFixture.SiteUrl + "/no-such-page/");
             Assert.Equal(HttpStatusCode.Found, unknown.StatusCode);
             Assert.Equal("/server-error-handler/", unknown.Headers.Location.OriginalString);
+            var handled = _programs.Get(ProgramsFixture.SiteUrl + "/server-error-handler/");
+            Assert.Equal(HttpStatusCode.Found, handled.StatusCode);
+            Assert.Equal("/server-error/", handled.Headers.Location.OriginalString);
 
             var membersOnly = _programs.Get(ProgramsFixture.SiteUrl + "/members/");
             Assert.Equal(HttpStatusCode.Found, membersOnly.StatusCode);
@@ -97,6 +100,8 @@ namespace Belvirio.Tests
         {
             // A sitemap id that is not a number fails the request.
             const string failing = ProgramsFixture.SiteUrl + "/sitemap.xml?id=x";
+            // The error handler takes the last error from application state: one left by another test goes first.
+            _programs.Get(ProgramsFixture.SiteUrl + "/server-error-handler/");
             _programs.Execute("DELETE FROM \"Emailing\"");
 
             var response = _programs.Get(failing);
@@ -105,7 +110,7 @@ namespace Belvirio.Tests
             var handled = _programs.Get(ProgramsFixture.SiteUrl + "/server-error-handler/");
             Assert.Equal(HttpStatusCode.Found, handled.StatusCode);
             Assert.Equal("/server-error/", handled.Headers.Location.OriginalString);
-            Assert.Equal(1L, _programs.Scalar("SELECT count(*) FROM \"Emailing\" WHERE \"EmailTo\" = 'support@shop.example' AND \"Subject\" = 'BelvirioCms Error' AND \"Content\" LIKE '%/sitemap.xml?id=x%'"));
+            Assert.Equal(1L, _programs.Scalar("SELECT count(*) FROM \"Emailing\" WHERE \"EmailToAddress\" = 'support@shop.example' AND \"Subject\" = 'BelvirioCms Error' AND \"Content\" LIKE '%/sitemap.xml?id=x%'"));
 
             using (_programs.Setting("site", "DebugMode", "true"))
             {
@@ -143,8 +148,8 @@ namespace Belvirio.Tests
 
             // The website: a member cookie that cannot be read is a warning.
             _programs.Get(ProgramsFixture.SiteUrl + "/members/", cookie: "belvirioUserId=not-a-member");
-            // The CMS: a request that fails is an error.
-            _programs.Get(ProgramsFixture.CmsUrl + "/no-such-page.aspx");
+            // The CMS: a request that fails is an error (the CMS tells its users apart by their session).
+            _programs.Get(ProgramsFixture.CmsUrl + "/no-such-page.aspx", cookie: "ASP.NET_SessionId=" + Guid.NewGuid().ToString("N"));
 
             Assert.Equal(1L, _programs.Scalar("SELECT count(*) FROM \"ErrorLog\" WHERE \"ErrorContent\" LIKE 'Warning #916232629:%' AND \"LoggedInUser\" = @p0", "Website: " + SiteName));
             Assert.Equal(1L, _programs.Scalar("SELECT count(*) FROM \"ErrorLog\" WHERE \"ErrorContent\" LIKE '%CMS error<br/>%/no-such-page.aspx%'"));
