@@ -141,12 +141,13 @@ RETURNS TABLE ("DateModified" timestamp) AS $$
     SELECT max(down."DateModified") FROM down
 $$ LANGUAGE sql;
 
--- The site's nodes at an alias that search engines may list; ImageList is a product's picture.
+-- The site's nodes at an alias that search engines may list; ImageList is a product's picture as
+-- "path|title".
 CREATE FUNCTION "belvirio_Tree_Select_SiteMapData"("SiteId" bigint)
 RETURNS TABLE ("Id" bigint, "Title" text, "AliasUrl" text, "DateModified" timestamp, "ImageList" text,
     "TreeObjectType" text) AS $$
     SELECT t."Id", t."Title", a."AliasUrl", t."DateModified",
-        (SELECT i."FolderLocation" || i."FileName" FROM "Stock" s JOIN "Asset" i ON i."TreeId" = s."AssetTreeId"
+        (SELECT i."FolderLocation" || i."FileName" || '|' || coalesce(i."Title", t."Title") FROM "Stock" s JOIN "Asset" i ON i."TreeId" = s."AssetTreeId"
             WHERE s."TreeId" = t."Id" LIMIT 1),
         t."TreeObjectType"
     FROM "UrlAlias" a JOIN "Tree" t ON t."Id" = a."TreeId"

@@ -67,6 +67,10 @@ namespace _BelvirioCore.Handlers
                         context.Response.Redirect(redir);
                     }
                 }
+                catch (System.Threading.ThreadAbortException)
+                {
+                    // Response.End and Redirect end the request this way: not a warning.
+                }
                 catch (Exception ex)
                 {
                     HelperInternal.LogWarning(ex, 590343520);
@@ -91,7 +95,7 @@ namespace _BelvirioCore.Handlers
                 }
                 else
                 {
-                    assetBase = Helper.CachedAssetItems[dictId.ToLower().Replace("advert_", String.Empty)];
+                    assetBase = Helper.CachedAssetItems[dictId.ToLower()];
                 }
             }
 
@@ -180,6 +184,8 @@ namespace _BelvirioCore.Handlers
                 case ".jpg":
                 case ".jpeg":
                     return "image/jpeg";
+                case ".png":
+                    return "image/png";
                 case ".bmp":
                     return "image/bmp";
                 case ".wav":

@@ -36,7 +36,7 @@ namespace _BelvirioCore.Handlers
 
             if (fileToDownload.RemoveAfterDownload)
             {
-                context.Cache.Remove("download_" + downloadId);
+                context.Session.Remove("download_" + HttpUtility.UrlEncode(downloadId));
             }
         }
     }

@@ -39,9 +39,9 @@ namespace _BelvirioCore.Handlers
 
             var sb = new StringBuilder();
 
-            // XmlWriter over a StringBuilder declares UTF-16 in the XML declaration, whatever
-            // encoding the response later uses.
-            using (XmlWriter wtr = XmlWriter.Create(sb))
+            // Without a declaration: over a StringBuilder, XmlWriter would declare UTF-16, which the
+            // UTF-8 response is not.
+            using (XmlWriter wtr = XmlWriter.Create(sb, new XmlWriterSettings { OmitXmlDeclaration = true }))
             {
                 doc.WriteTo(wtr);
                 wtr.Flush();

@@ -45,7 +45,10 @@ namespace _BelvirioCore.Handlers
                     xmlWriter.WriteElementString("pubDate", page.PublishStartDate.Value.ToUniversalTime().ToString("r"));
                     xmlWriter.WriteEndElement();                            
                 }		
-                xmlWriter.WriteEndElement();
+                if (topPage != null)
+                {
+                    xmlWriter.WriteEndElement();
+                }
                 xmlWriter.WriteEndElement();
                 xmlWriter.WriteEndDocument();
                 xmlWriter.Flush();

@@ -82,8 +82,8 @@ namespace _BelvirioCore.Handlers
                             file.size = fileLength;
 
                             file.delete_type = "DELETE";
-                            file.thumbnail_url = string.Format("/{0}/{1}/{2}_orig.jpg", uploadFolder, userUploadPath, newFileName);
-                            file.url = string.Format("{0}/{1}/{2}", uploadFolder, userUploadPath, fileName_thmb);
+                            file.thumbnail_url = string.Format("/{0}/{1}/{2}", uploadFolder, userUploadPath, fileName_thmb);
+                            file.url = string.Format("/{0}/{1}/{2}", uploadFolder, userUploadPath, fileName_thmb);
 
                             // Create directory for image file.
                             var dir = context.Server.MapPath(string.Format("/{0}/{1}", uploadFolder, userUploadPath));
@@ -134,7 +134,7 @@ namespace _BelvirioCore.Handlers
                             G.DrawImage(OriginalBMP, 0, 0, newWidth, newHeight);
                             OriginalBMP.Dispose();
 
-                            SizedToSmallestBMP.Save(string.Format(@"{0}\{1}", dir, fileName_thmb), HelperInternal.BelvirioImageFormat(fileExt));
+                            SizedToSmallestBMP.Save(Path.Combine(dir, fileName_thmb), HelperInternal.BelvirioImageFormat(fileExt));
                             SizedToSmallestBMP.Dispose();
 
                             // Dispose of graphics processor
