@@ -76,9 +76,8 @@ namespace _BelvirioCore.Classes
                     skus = string.Join("_", this.Products.Select(p => p.StockCode + "-" + p.StockSizeId));
                 }
 
-                // This line runs Select on Products without the null check above, so a null
-                // Products throws here.
-                AmazonHelper.SaveXml($"AmazonMessage_{StatusType}StatusResponse_{this.Products.Select(p => p.StockCode + "-" + p.StockSizeId).FirstOrDefault()}_{SubmissionId}", ReportCategory.ProductsPosts, oldStatus, $"{StatusType}Response: - {skus.Replace("_", ",")} AmazonId: {SubmissionId}");
+                // With no Products (as for a relationship feed's status) the name carries no SKU.
+                AmazonHelper.SaveXml($"AmazonMessage_{StatusType}StatusResponse_{this.Products?.Select(p => p.StockCode + "-" + p.StockSizeId).FirstOrDefault()}_{SubmissionId}", ReportCategory.ProductsPosts, oldStatus, $"{StatusType}Response: - {skus.Replace("_", ",")} AmazonId: {SubmissionId}");
 
                 if (StatusType == "Product")
                 {

@@ -53,6 +53,7 @@ namespace _BelvirioCore.Classes
 				try
 				{
 					AmazonHelper.SaveXml("AmazonMessage_GetReportRequest", _reportCategory, req, _reportCategory + "_Requested");
+					client.GetReport(req);
 				}
 				catch (Exception ex)
 				{

@@ -435,7 +435,8 @@ namespace _BelvirioCore.Classes
         /// Relation has the form "TYPE:PARENTSKU". Values starting with "PARENT" mark the parents
         /// themselves. Children are grouped by the SKU after the colon, and that SKU must equal
         /// StockCode + "-" + StockSizeId of exactly one product in the list. For example,
-        /// "Variation:ABC-12" attaches to the product with StockCode ABC and StockSizeId 12.
+        /// "Variation:ABC-12" attaches to the product with StockCode ABC and StockSizeId 12. The
+        /// relationship names both by the SKUs the feeds gave them, StockCode-C{colour}-S{size}.
         /// </summary>
         public string PostProductRelationships(List<EbayAmazonProduct> products, bool purge = false)
         {
@@ -454,7 +455,7 @@ namespace _BelvirioCore.Classes
                         var rel = p.Relation.Split(":".ToCharArray());
                         // TYPE must be a RelationshipRelationType member name, or Enum.Parse
                         // throws.
-                        relations.Add(new RelationshipRelation { SKU = p.StockCode + "-" + p.StockSizeId.ToString(), Type = (RelationshipRelationType)Enum.Parse(typeof(RelationshipRelationType), rel[0]) });
+                        relations.Add(new RelationshipRelation { SKU = p.StockCode + "-C" + p.StockColourId + "-S" + p.StockSizeId, Type = (RelationshipRelationType)Enum.Parse(typeof(RelationshipRelationType), rel[0]) });
                     }
 
                     var parentSizeId = g.Key;
@@ -464,7 +465,7 @@ namespace _BelvirioCore.Classes
 
                     var relationship = new Relationship
                     {
-                        ParentSKU = parent.StockCode + "-" + parent.StockSizeId,
+                        ParentSKU = parent.StockCode + "-C" + parent.StockColourId + "-S" + parent.StockSizeId,
                         Relation = relations.ToArray()
                     };
                     relationships.Add(relationship);

@@ -1,6 +1,7 @@
 // Stands in for Amazon's MWS client library (MarketplaceWebServiceClient), as the project had it compiled
-// into its own assembly: a ready feed processing report is raised as the message of an exception whose
-// inner exception is AmazonHelper.AmazonInfoException, which is how AmazonFeedStatusWork reads it.
+// into its own assembly: a ready feed processing report, or a report, is raised as the message of an
+// exception whose inner exception is AmazonHelper.AmazonInfoException, which is how AmazonFeedStatusWork
+// and AmazonGetReportWork read it.
 // In place of Amazon's server it talks to MarketplaceWebServiceServer (MarketplaceWebService.Mocks).
 using System;
 using System.Collections.Generic;
@@ -96,6 +97,17 @@ namespace MarketplaceWebService
                     }
                 }
             };
+        }
+
+        public void GetReport(GetReportRequest request)
+        {
+            var report = MarketplaceWebServiceServer.GetReport(request.Merchant, request.ReportId);
+            if (report == null)
+            {
+                throw new MarketplaceWebServiceException("ReportId " + request.ReportId + " was not found.");
+            }
+
+            throw new Exception(report.Content, new AmazonHelper.AmazonInfoException(report.Content));
         }
 
         public GetReportRequestListResponse GetReportRequestList(GetReportRequestListRequest request)

@@ -106,6 +106,14 @@ namespace MarketplaceWebService.Mocks
             }
         }
 
+        public static Report GetReport(string merchant, string generatedReportId)
+        {
+            lock (Sync)
+            {
+                return Reports.FirstOrDefault(r => r.Merchant == merchant && r.GeneratedReportId == generatedReportId);
+            }
+        }
+
         private static string NextId()
         {
             return (++_lastId).ToString(CultureInfo.InvariantCulture);
