@@ -13,16 +13,16 @@ using MarketplaceWebService.Mocks;
 namespace Marketplace
 {
     /// <summary>
-    /// The Amazon calls of the CMS's admin (jobs H1-H6), with the site's settings (Site_Select_ById), its
-    /// active Amazon listings as the products and its dispatched Amazon orders. The work runs on the
-    /// background WorkerThread, each kind at most once per 120 seconds, so a job waits for its result; it
-    /// returns the feeds that the MWS stand-in received meanwhile.
+    /// The Amazon calls of the CMS's admin (jobs H1-H6), with the site's settings (Site_Select_ById), the stock's
+    /// active Amazon rows (StockPortalItems_SelectByStatusType "Active", "Amazon") as the products and the dispatched
+    /// Amazon orders (Order_SelectPortalDispatched). The work runs on the background WorkerThread, each kind at
+    /// most once per 120 seconds, so a job waits for its result; it returns the feeds that the MWS stand-in
+    /// received meanwhile.
     /// </summary>
     public class AmazonJobs
     {
         public static TimeSpan Timeout = TimeSpan.FromMinutes(20);
 
-        private readonly long _siteId;
         private readonly string _barcodeType;
 
         public AmazonJobs(long siteId)
@@ -31,7 +31,6 @@ namespace Marketplace
             var currency = ((BelvirioCurrency)Enum.Parse(typeof(BelvirioCurrency), site.Currency)).ToAmazonCurrency();
             Settings = new AmazonSettings(site.AmazonMerchantId, site.AmazonMwsAccessKeyId, site.AmazonMwsSecretKey,
                 site.AmazonMarketPlaceId, site.AmazonMarketPlaceUrl, currency, site.SiteUrl, siteId);
-            _siteId = siteId;
             _barcodeType = site.BarcodeType;
         }
 
@@ -43,7 +42,7 @@ namespace Marketplace
         /// </summary>
         public List<EbayAmazonProduct> Products()
         {
-            var rows = HelperInternal.DataConnection.StockPortalItems_SelectByStatusType("Active", "Amazon").Where(r => r.SiteId == _siteId).ToList();
+            var rows = HelperInternal.DataConnection.StockPortalItems_SelectByStatusType("Active", "Amazon").ToList();
             var products = new List<EbayAmazonProduct>();
             foreach (var stock in rows.GroupBy(r => r.StockId))
             {
@@ -95,9 +94,9 @@ namespace Marketplace
         }
 
         /// <summary>
-        /// H1: the products, first their basic data and then all of it; each product feed's status starts the
-        /// inventory, price and image feeds, and the second also the relationships. Done when the image
-        /// feed's status (or, with no images, the price feed's) has been read.
+        /// H1: the products, first their basic data and then all of it, whose status starts the inventory, price
+        /// and image feeds and the relationships. Done when the image feed's status (or, with no images, the
+        /// price feed's) has been read.
         /// </summary>
         public AmazonRun PostProducts(List<EbayAmazonProduct> products)
         {

@@ -1,18 +1,13 @@
 using System;
 using System.Collections.Generic;
-using System.Configuration;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Text.RegularExpressions;
-using System.Web.Hosting;
 using System.Xml.Linq;
 using _BelvirioCore.Classes;
-using _BelvirioCore.Services;
 using _BelvirioData;
 using Marketplace;
 using MarketplaceWebService.Mocks;
-using SimpleInjector;
 using Xunit;
 using Xunit.Abstractions;
 using Xunit.Sdk;
@@ -22,6 +17,7 @@ namespace Belvirio.Tests
     // Jobs H1-H6 through the example program's Amazon calls (examples/Marketplace) on a shop put in here, against
     // the MWS stand-in. The worker runs each kind of work at most once per 120 s, so a chain takes minutes: the tests
     // wait for it, and run in job order, since H2, H4 and H5 work on what H1 and H3 sent.
+    [Collection("Database")]
     [TestCaseOrderer("Belvirio.Tests.JobOrder", "Belvirio.Tests")]
     public class AmazonTests : IClassFixture<AmazonTests.Shop>
     {
@@ -40,23 +36,23 @@ namespace Belvirio.Tests
             public Shop()
             {
                 Database.Setup();
-                TestHostConfiguration();
-                CmsDataPath();
+                Website.KeepTestConfiguration();
+                CmsData.Setup();
                 var db = new dataDataContext();
                 SiteId = Insert(db, "INSERT INTO \"Site\" (\"SiteName\", \"SiteUrl\", \"Currency\", \"BarcodeType\", \"AmazonMerchantId\", \"AmazonMwsAccessKeyId\", \"AmazonMwsSecretKey\", \"AmazonMarketPlaceId\", \"AmazonMarketPlaceUrl\") VALUES ({0}, {1}, {2}, {3}, {4}, {5}, {6}, {7}, {8})",
                     "Hill shop", "hill.example", "GBP", "EAN", "HILLMERCHANT", "HILLKEY", "hill-secret", "HILLMARKET", "https://mws.example");
                 var maker = Insert(db, "INSERT INTO \"StockManufacturers\" (\"ManufacturerName\") VALUES ({0})", "Hillside");
-                var bottle = Insert(db, "INSERT INTO \"Stock\" (\"StockNo\", \"Title\", \"Description\", \"ManufacturerId\", \"Weight\", \"DimensionsWidth\", \"DimensionsHeight\", \"DimensionsDepth\") VALUES ({0}, {1}, {2}, {3}, {4}, {5}, {6}, {7})",
-                    "WB-100", "Steel water bottle", "Keeps drinks cold", maker, 350L, 8.0, 25.0, 8.0);
-                var shoe = Insert(db, "INSERT INTO \"Stock\" (\"StockNo\", \"Title\", \"Description\", \"ManufacturerId\", \"Weight\", \"DimensionsWidth\", \"DimensionsHeight\", \"DimensionsDepth\") VALUES ({0}, {1}, {2}, {3}, {4}, {5}, {6}, {7})",
-                    "TR-200", "Trail shoe", "Grippy trail running shoe", maker, 600L, 12.0, 11.0, 30.0);
+                var bottle = Insert(db, "INSERT INTO \"Stock\" (\"StockNo\", \"Title\", \"ManufacturerId\", \"Weight\", \"DimensionsWidth\", \"DimensionsHeight\", \"DimensionsDepth\") VALUES ({0}, {1}, {2}, {3}, {4}, {5}, {6})",
+                    "WB-100", "Steel water bottle", maker, 350L, 8.0, 25.0, 8.0);
+                var shoe = Insert(db, "INSERT INTO \"Stock\" (\"StockNo\", \"Title\", \"ManufacturerId\", \"Weight\", \"DimensionsWidth\", \"DimensionsHeight\", \"DimensionsDepth\") VALUES ({0}, {1}, {2}, {3}, {4}, {5}, {6})",
+                    "TR-200", "Trail shoe", maker, 600L, 12.0, 11.0, 30.0);
                 var gloves = Insert(db, "INSERT INTO \"Stock\" (\"StockNo\", \"Title\", \"ManufacturerId\") VALUES ({0}, {1}, {2})", "GL-300", "Cycling gloves", maker);
                 Blue = Insert(db, "INSERT INTO \"StockColours\" (\"StockId\", \"ColourName\") VALUES ({0}, {1})", shoe, "Blue");
-                Bottle = Size(db, bottle, null, null, "5000000000017", 20, 12.5, "3001", "wb-100.jpg");
-                Shoe = Size(db, shoe, Blue, null, "5000000000024", 0, 79.99, "3002", "tr-200.jpg,tr-200-side.jpg");
-                Shoe8 = Size(db, shoe, Blue, "8", "5000000000031", 4, 79.99, "3002", null);
-                Shoe9 = Size(db, shoe, Blue, "9", "5000000000048", 6, 79.99, "3002", null);
-                Gloves = Size(db, gloves, null, null, null, 9, 15.0, "3003", "gl-300.jpg");
+                Bottle = Size(db, bottle, null, null, "5000000000017", 20, 12.5, "Keeps drinks cold", "3001", "wb-100.jpg");
+                Shoe = Size(db, shoe, Blue, null, "5000000000024", 0, 79.99, "Grippy trail running shoe", "3002", "tr-200.jpg,tr-200-side.jpg");
+                Shoe8 = Size(db, shoe, Blue, "8", "5000000000031", 4, 79.99, "Grippy trail running shoe", "3002", null);
+                Shoe9 = Size(db, shoe, Blue, "9", "5000000000048", 6, 79.99, "Grippy trail running shoe", "3002", null);
+                Gloves = Size(db, gloves, null, null, null, 9, 15.0, "Padded gloves", "3003", "gl-300.jpg");
 
                 Order(db, "202-1000001-1000001", "RoyalMail", "RM100000001GB", ("11111111111111", 2), ("11111111111112", 1));
                 Order(db, "202-1000002-1000002", "DPD", "DPD20000002", ("22222222222221", 1));
@@ -81,11 +77,11 @@ namespace Belvirio.Tests
             public AmazonJobs Jobs { get; }
             public List<MarketplaceWebServiceServer.Feed> Sent { get; } = new List<MarketplaceWebServiceServer.Feed>();
 
-            private long Size(dataDataContext db, long stockId, long? colourId, string size, string barcode, int qty, double cost, string categories, string images)
+            private static long Size(dataDataContext db, long stockId, long? colourId, string size, string barcode, int qty, double cost, string description, string categories, string images)
             {
                 var sizeId = Insert(db, "INSERT INTO \"StockSizes\" (\"StockId\", \"ColourId\", \"Size\", \"BarCode\") VALUES ({0}, {1}, {2}, {3})", stockId, colourId, size, barcode);
-                Insert(db, "INSERT INTO \"StockPortalItems\" (\"SiteId\", \"Type\", \"SizeId\", \"Qty\", \"Cost\", \"Status\", \"Categories\", \"ImageUrls\") VALUES ({0}, {1}, {2}, {3}, {4}, {5}, {6}, {7})",
-                    SiteId, "Amazon", sizeId, qty, cost, "Active", categories, images);
+                Insert(db, "INSERT INTO \"StockPortalItems\" (\"Type\", \"SizeId\", \"Qty\", \"Cost\", \"Status\", \"Description\", \"Categories\", \"ImageUrls\") VALUES ({0}, {1}, {2}, {3}, {4}, {5}, {6}, {7})",
+                    "Amazon", sizeId, qty, cost, "Active", description, categories, images);
                 return sizeId;
             }
 
@@ -114,32 +110,6 @@ namespace Belvirio.Tests
                     return "{" + (sent.Count - 1) + "}";
                 });
                 return db.ExecuteQuery<long>(sql + " RETURNING \"Id\"", sent.ToArray()).Single();
-            }
-
-            // On Mono, System.Web's start-up (here at the first use of HostingEnvironment.Cache, as AmazonSettings.MessageId
-            // makes it) puts its own configuration in place, which reads the entry program's file: in a test run the test
-            // host's, without this project's connection string. This project's file is put back.
-            private static void TestHostConfiguration()
-            {
-                _ = HostingEnvironment.Cache;
-                var configSystem = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.NonPublic | BindingFlags.Static);
-                var clientConfigSystem = typeof(ConfigurationManager).Assembly.GetType("System.Configuration.ClientConfigurationSystem");
-                if (configSystem != null && clientConfigSystem != null && ConfigurationManager.ConnectionStrings[DataContextBase.ConnectionStringName] == null)
-                {
-                    configSystem.SetValue(null, Activator.CreateInstance(clientConfigSystem, true));
-                }
-            }
-
-            // The CMS's data path; a website test may have set up the website's first in this process.
-            private static void CmsDataPath()
-            {
-                var diContainer = typeof(Helper).Assembly.GetType("_BelvirioCore.HelperInternal").GetProperty("DiContainer", BindingFlags.Public | BindingFlags.Static);
-                var container = (Container)diContainer.GetValue(null);
-                if (container == null || container.GetRegistration(typeof(IDataContextBaseNonWebRequest)) == null)
-                {
-                    diContainer.SetValue(null, null);
-                    Helper.SetupDependencyInjection(true, new GlobalOptions());
-                }
             }
         }
 
@@ -190,12 +160,12 @@ namespace Belvirio.Tests
             Assert.Equal(new[] { "child", "Blue", "8" }, new[] { (string)variation.Element("Parentage"), (string)variation.Element("Color"), (string)variation.Element("Size") });
             Assert.Equal("Size", (string)Items(products[1])[1].Element("ProductData").Element("Sports").Element("VariationData").Element("VariationTheme"));
 
-            // Each product feed's status starts inventory, then price, then images, in that order; the gloves are not
-            // Amazon's, so the stand-in reports their messages.
-            var inventory = Of(run, AmazonFeedType._POST_INVENTORY_AVAILABILITY_DATA_).First();
-            var price = Of(run, AmazonFeedType._POST_PRODUCT_PRICING_DATA_).First();
-            var image = Of(run, AmazonFeedType._POST_PRODUCT_IMAGE_DATA_).First();
-            Assert.True(run.Feeds.IndexOf(products[0]) < run.Feeds.IndexOf(inventory) && run.Feeds.IndexOf(inventory) < run.Feeds.IndexOf(price) && run.Feeds.IndexOf(price) < run.Feeds.IndexOf(image));
+            // The details' status starts inventory, then price, then images, once each; the gloves are not Amazon's,
+            // so the stand-in reports their messages.
+            var inventory = Of(run, AmazonFeedType._POST_INVENTORY_AVAILABILITY_DATA_).Single();
+            var price = Of(run, AmazonFeedType._POST_PRODUCT_PRICING_DATA_).Single();
+            var image = Of(run, AmazonFeedType._POST_PRODUCT_IMAGE_DATA_).Single();
+            Assert.True(run.Feeds.IndexOf(products[1]) < run.Feeds.IndexOf(inventory) && run.Feeds.IndexOf(inventory) < run.Feeds.IndexOf(price) && run.Feeds.IndexOf(price) < run.Feeds.IndexOf(image));
             Assert.Equal(new[] { "20", "0", "4", "6", "9" }, Items(inventory).Select(i => (string)i.Element("Quantity")));
             Assert.Equal(new[] { "12.5", "79.99", "79.99", "79.99", "15" }, Items(price).Select(p => (string)p.Element("StandardPrice")));
             Assert.Equal("GBP", (string)Items(price)[0].Element("StandardPrice").Attribute("currency"));
