@@ -1,7 +1,9 @@
 using System;
 using System.Collections.Generic;
+using System.Configuration;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Text.RegularExpressions;
 using System.Xml.Linq;
 using _BelvirioCore.Classes;
@@ -26,6 +28,7 @@ namespace Belvirio.Tests
         public AmazonTests(Shop shop)
         {
             _shop = shop;
+            Shop.KeepConfiguration();
         }
 
         // A site with its Amazon account; a water bottle, a shoe in sizes 8 and 9 (its row without a size is the
@@ -37,6 +40,7 @@ namespace Belvirio.Tests
             {
                 Database.Setup();
                 Website.KeepTestConfiguration();
+                KeepConfiguration();
                 CmsData.Setup();
                 var db = new dataDataContext();
                 SiteId = Insert(db, "INSERT INTO \"Site\" (\"SiteName\", \"SiteUrl\", \"Currency\", \"BarcodeType\", \"AmazonMerchantId\", \"AmazonMwsAccessKeyId\", \"AmazonMwsSecretKey\", \"AmazonMarketPlaceId\", \"AmazonMarketPlaceUrl\") VALUES ({0}, {1}, {2}, {3}, {4}, {5}, {6}, {7}, {8})",
@@ -76,6 +80,18 @@ namespace Belvirio.Tests
             public long Gloves { get; }
             public AmazonJobs Jobs { get; }
             public List<MarketplaceWebServiceServer.Feed> Sent { get; } = new List<MarketplaceWebServiceServer.Feed>();
+
+            // On Mono, System.Web's start puts its web configuration system in place of this project's (see
+            // Website.KeepTestConfiguration); a test run beside these can start it while they wait, so the test's
+            // configuration is put back before each.
+            internal static void KeepConfiguration()
+            {
+                var configSystem = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.NonPublic | BindingFlags.Static);
+                if (configSystem != null && ConfigurationManager.ConnectionStrings[DataContextBase.ConnectionStringName] == null)
+                {
+                    configSystem.SetValue(null, Activator.CreateInstance(typeof(ConfigurationManager).Assembly.GetType("System.Configuration.ClientConfigurationSystem"), true));
+                }
+            }
 
             private static long Size(dataDataContext db, long stockId, long? colourId, string size, string barcode, int qty, double cost, string description, string categories, string images)
             {
