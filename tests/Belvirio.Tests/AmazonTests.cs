@@ -32,8 +32,7 @@ namespace Belvirio.Tests
         }
 
         // A site with its Amazon account; a water bottle, a shoe in sizes 8 and 9 (its row without a size is the
-        // variations' parent) and, the harmless mistake, gloves without a barcode; dispatched Amazon orders, one
-        // without Amazon's order id; Amazon's categories.
+        // variations' parent) and, the harmless mistake, gloves without a barcode.
         public class Shop
         {
             public Shop()
@@ -57,16 +56,6 @@ namespace Belvirio.Tests
                 Shoe8 = Size(db, shoe, Blue, "8", "5000000000031", 4, 79.99, "Grippy trail running shoe", "3002", null);
                 Shoe9 = Size(db, shoe, Blue, "9", "5000000000048", 6, 79.99, "Grippy trail running shoe", "3002", null);
                 Gloves = Size(db, gloves, null, null, null, 9, 15.0, "Padded gloves", "3003", "gl-300.jpg");
-
-                Order(db, "202-1000001-1000001", "RoyalMail", "RM100000001GB", ("11111111111111", 2), ("11111111111112", 1));
-                Order(db, "202-1000002-1000002", "DPD", "DPD20000002", ("22222222222221", 1));
-                Order(db, null, "RoyalMail", "RM100000003GB", ("33333333333331", 1));
-
-                foreach (var category in new[] { (9100L, "Amazon", 0L, 1), (9200L, "Amazon", 0L, 1), (9101L, "Amazon", 9100L, 2), (9102L, "Amazon", 9100L, 2), (9300L, "EBAY", 0L, 1), (9301L, "EBAY", 9100L, 2) })
-                {
-                    db.ExecuteCommand("INSERT INTO \"StockPortalCategory\" (\"CategoryId\", \"Type\", \"ParentId\", \"CategoryName\", \"CategoryLevel\") VALUES ({0}, {1}, {2}, {3}, {4})",
-                        category.Item1, category.Item2, category.Item3, "Category " + category.Item1, category.Item4);
-                }
 
                 Jobs = new AmazonJobs(SiteId);
             }
@@ -101,7 +90,7 @@ namespace Belvirio.Tests
                 return sizeId;
             }
 
-            private static void Order(dataDataContext db, string amazonOrderId, string carrier, string tracking, params (string Code, int Qty)[] items)
+            internal static void Order(dataDataContext db, string amazonOrderId, string carrier, string tracking, params (string Code, int Qty)[] items)
             {
                 var orderId = Insert(db, "INSERT INTO \"Orders\" (\"StatusId\", \"ForeignOrderId\", \"DeliveryType\", \"DeliveryTrackingCode\", \"DeliveryOrganisation\", \"DateUpdated\") VALUES (3, {0}, {1}, {2}, {3}, {4})",
                     amazonOrderId, "Standard", tracking, carrier, DateTime.Now);
@@ -221,6 +210,11 @@ namespace Belvirio.Tests
         [Fact]
         public void H3_OrderFulfilmentFeed()
         {
+            // Dispatched Amazon orders; the third has no Amazon order id.
+            var db = new dataDataContext();
+            Shop.Order(db, "202-1000001-1000001", "RoyalMail", "RM100000001GB", ("11111111111111", 2), ("11111111111112", 1));
+            Shop.Order(db, "202-1000002-1000002", "DPD", "DPD20000002", ("22222222222221", 1));
+            Shop.Order(db, null, "RoyalMail", "RM100000003GB", ("33333333333331", 1));
             var orders = _shop.Jobs.DispatchedOrders();
 
             // More than 15 orders at once are refused before anything is sent.
@@ -268,6 +262,13 @@ namespace Belvirio.Tests
         [Fact]
         public void H6_CategoryLookup()
         {
+            var db = new dataDataContext();
+            foreach (var category in new[] { (9100L, "Amazon", 0L, 1), (9200L, "Amazon", 0L, 1), (9101L, "Amazon", 9100L, 2), (9102L, "Amazon", 9100L, 2), (9300L, "EBAY", 0L, 1), (9301L, "EBAY", 9100L, 2) })
+            {
+                db.ExecuteCommand("INSERT INTO \"StockPortalCategory\" (\"CategoryId\", \"Type\", \"ParentId\", \"CategoryName\", \"CategoryLevel\") VALUES ({0}, {1}, {2}, {3}, {4})",
+                    category.Item1, category.Item2, category.Item3, "Category " + category.Item1, category.Item4);
+            }
+
             // Amazon's own tree: its two top categories, and the two below the first; not eBay's.
             var top = _shop.Jobs.Categories(0);
             Assert.Equal(2, top.Count);
