@@ -238,7 +238,9 @@ namespace _BelvirioCore.Classes
             {
                 SubmissionId = submissionId,
                 Products = Products,
-                StatusType = "Product"
+                // Only the full data's status starts the inventory, price and image feeds; the basic pass's
+                // only lets the details follow.
+                StatusType = OnlySubmitBasicData ? "BasicProduct" : "Product"
             };
             // Passing the status job's completion on makes this job finish only when the feed's
             // status is known.
