@@ -419,13 +419,16 @@ RETURNS TABLE ("Id" bigint, "Size" text) AS $$
     SELECT z."Id", z."Size" FROM "StockSizes" z WHERE z."ColourId" = $1 ORDER BY z."Id"
 $$ LANGUAGE sql;
 
--- CostAddition is the size's price; VatExclusive is the product's.
+-- CostAddition is what the size adds to the product's cost, PreTaxTotal the size's price; VatExclusive,
+-- Title and Weight are the product's.
 CREATE FUNCTION "belvirio_StockSize_ById"("SizeId" bigint)
-RETURNS TABLE ("Id" bigint, "StockLevel" integer, "OrderQtyLimit" integer, "CostAddition" double precision,
-    "VatExclusive" boolean, "AllowedToPurchase" boolean, "StockLevelErrorMessage" text) AS $$
-    SELECT z."Id", z."StockLevel", z."OrderQtyLimit", z."CostAddition", s."VatExclusive", z."AllowedToPurchase",
-        z."StockLevelErrorMessage"
-    FROM "StockSizes" z JOIN "Stock" s ON s."Id" = z."StockId"
+RETURNS TABLE ("Id" bigint, "StockId" bigint, "ColourId" bigint, "ColourName" text, "Size" text, "Title" text,
+    "Weight" bigint, "StockLevel" integer, "OrderQtyLimit" integer, "CostAddition" double precision,
+    "PreTaxTotal" double precision, "VatExclusive" boolean, "AllowedToPurchase" boolean, "StockLevelErrorMessage" text) AS $$
+    SELECT z."Id", z."StockId", z."ColourId", c."ColourName", z."Size", s."Title",
+        s."Weight", z."StockLevel", z."OrderQtyLimit", z."CostAddition",
+        s."Cost" + z."CostAddition", s."VatExclusive", z."AllowedToPurchase", z."StockLevelErrorMessage"
+    FROM "StockSizes" z JOIN "Stock" s ON s."Id" = z."StockId" LEFT JOIN "StockColours" c ON c."Id" = z."ColourId"
     WHERE z."Id" = $1
 $$ LANGUAGE sql;
 

@@ -126,6 +126,11 @@ namespace CmsDataService
             return Answer<belvirio_StockColours_ByStockIdResult[]>(nameof(belvirio_StockColours_ByStockId), belvirioSiteKey, stockId);
         }
 
+        public belvirio_StockOptions_SelectResult[] belvirio_StockOptions_Select(string belvirioSiteKey, long stockId)
+        {
+            return Answer<belvirio_StockOptions_SelectResult[]>(nameof(belvirio_StockOptions_Select), belvirioSiteKey, stockId);
+        }
+
         public belvirio_StockSize_ByIdResult belvirio_StockSize_ById(string belvirioSiteKey, long sizeId)
         {
             return Answer<belvirio_StockSize_ByIdResult>(nameof(belvirio_StockSize_ById), belvirioSiteKey, sizeId);

@@ -78,6 +78,9 @@ namespace CmsDataService
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ICmsDataServiceWcf/belvirio_StockColours_ByStockId", ReplyAction="http://tempuri.org/ICmsDataServiceWcf/belvirio_StockColours_ByStockIdResponse")]
         belvirio_StockColours_ByStockIdResult[] belvirio_StockColours_ByStockId(string belvirioSiteKey, long stockId);
 
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ICmsDataServiceWcf/belvirio_StockOptions_Select", ReplyAction="http://tempuri.org/ICmsDataServiceWcf/belvirio_StockOptions_SelectResponse")]
+        belvirio_StockOptions_SelectResult[] belvirio_StockOptions_Select(string belvirioSiteKey, long stockId);
+
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ICmsDataServiceWcf/belvirio_StockSize_ById", ReplyAction="http://tempuri.org/ICmsDataServiceWcf/belvirio_StockSize_ByIdResponse")]
         belvirio_StockSize_ByIdResult belvirio_StockSize_ById(string belvirioSiteKey, long sizeId);
 

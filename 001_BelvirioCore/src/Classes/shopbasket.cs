@@ -418,19 +418,20 @@ namespace _BelvirioCore.Classes
                 basket.Items.Remove(currentBasketItem);
             }
             
-            // A quantity of 0 still gets a line when the size allows purchase without stock.
+            if (!isDonation)
+            {
+                // Donation items skip the stock cap; for other items the quantity is capped at
+                // the stock level unless out-of-stock buying is allowed.
+                if (orderQty > stockLevel.StockLevel && !stockLevel.AllowedToPurchase.Value)
+                {
+                    orderQty = stockLevel.StockLevel;
+                }
+            }
+
+            // A quantity of 0 (as capped above) still gets a line when the size allows purchase
+            // without stock.
             if (orderQty > 0 || stockLevel.AllowedToPurchase.Value)
             {
-                if (!isDonation)
-                {
-                    // Donation items skip the stock cap; for other items the quantity is capped at
-                    // the stock level unless out-of-stock buying is allowed.
-                    if (orderQty > stockLevel.StockLevel && !stockLevel.AllowedToPurchase.Value)
-                    {
-                        orderQty = stockLevel.StockLevel;
-                    }
-                }
-
                 double totalItemCost = unitCost;
                 // A positive offer price replaces the unit cost for both the totals and the stored
                 // UnitCost.
@@ -935,8 +936,9 @@ namespace _BelvirioCore.Classes
                 }
             }
 
-            // loop each valid code and run the validate method
-            foreach (belvirio_PromoCode_UserCodeValidateResult promoCode in codesToProcess.OrderBy(a => a.InConjuctionWith))
+            // loop each valid code and run the validate method; exclusive codes (no InConjuctionWith) come
+            // last, so that one discards the codes gathered before it
+            foreach (belvirio_PromoCode_UserCodeValidateResult promoCode in codesToProcess.OrderBy(a => string.IsNullOrEmpty(a.InConjuctionWith)).ThenBy(a => a.InConjuctionWith))
             {
                 if (promoCode.InConjuctionWith == "*")
                 {
@@ -1204,8 +1206,9 @@ namespace _BelvirioCore.Classes
                 }
             }
 
-            // loop each valid code and run the validate method
-            foreach (belvirio_PromoCode_UserCodeValidateResult promoCode in codesToProcess.OrderBy(a => a.InConjuctionWith))
+            // loop each valid code and run the validate method; exclusive codes (no InConjuctionWith) come
+            // last, so that one discards the codes gathered before it
+            foreach (belvirio_PromoCode_UserCodeValidateResult promoCode in codesToProcess.OrderBy(a => string.IsNullOrEmpty(a.InConjuctionWith)).ThenBy(a => a.InConjuctionWith))
             {
                 if (promoCode.InConjuctionWith == "*")
                 {
