@@ -6,7 +6,8 @@ namespace _BelvirioCore.Classes
 {
     /// <summary>
     /// SagePay's form encryption: AES-128 in CBC mode with the password as both key and IV,
-    /// PKCS#5 padding, the result hex-encoded after a leading '@'.
+    /// PKCS#5 padding, the result hex-encoded after a leading '@'. A password longer than 16 bytes
+    /// gives its first 16 (the URL strings' key is longer).
     /// </summary>
     public static class SagePayCrypto
     {
@@ -44,6 +45,10 @@ namespace _BelvirioCore.Classes
         private static Aes CreateAes(string password)
         {
             var keyBytes = Encoding.UTF8.GetBytes(password);
+            if (keyBytes.Length > 16)
+            {
+                Array.Resize(ref keyBytes, 16);
+            }
             var aes = Aes.Create();
             aes.Mode = CipherMode.CBC;
             aes.Padding = PaddingMode.PKCS7;

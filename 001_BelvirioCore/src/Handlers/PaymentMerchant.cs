@@ -43,6 +43,9 @@ namespace _BelvirioCore.Handlers
                 case PaymentMerchantType.StripeSubscription:
                     _paymentMerchant = new StripeSubscription();
                     break;
+                case PaymentMerchantType.GoogleCheckout:
+                    _paymentMerchant = new GoogleCheckout();
+                    break;
             }
 
             if (_paymentMerchant == null)

@@ -36,3 +36,15 @@ INSERT INTO "PromoCodes" ("Id", "SiteId", "PromoCode", "PromoCodeTypeId", "IsSys
 SELECT "belvirio_UserInsert"('shopper', 'shop-pass', 'Ms', 'Sam', 'Shopper', NULL, 'shopper@shop.example', NULL, NULL, 1,
     NULL, '', NULL, NULL, NULL, NULL, NULL);
 
+-- The merchants' accounts as the gateway stand-in (stubs/PaymentGateway, its App.config) holds them: PayPal's
+-- checkout and notification check under .../paypal/, SagePay's 16-character encryption password, eWay's API
+-- key and password, Zip's API key, the Stripe webhooks' signing secret; ByPassTest declines. The success and
+-- cancel pages are paths on the site (the merchants put the site's address before them).
+UPDATE "ECommerceMerchants" SET "MerchantSuccessUrl" = replace("MerchantSuccessUrl", 'http://127.0.0.1:8080', ''),
+    "MerchantCancelUrl" = replace("MerchantCancelUrl", 'http://127.0.0.1:8080', '') WHERE "SiteId" = 1;
+UPDATE "ECommerceMerchants" SET "MerchantUrl" = 'http://127.0.0.1:8091/paypal/' WHERE "SiteId" = 1 AND "MerchantName" = 'PayPal';
+UPDATE "ECommerceMerchants" SET "MerchantPassword" = 'sagepay-demo-key' WHERE "SiteId" = 1 AND "MerchantName" = 'SagePay';
+UPDATE "ECommerceMerchants" SET "MerchantPreSharedKey" = 'eway-test-key' WHERE "SiteId" = 1 AND "MerchantName" = 'eWay';
+UPDATE "ECommerceMerchants" SET "MerchantUsername" = 'zippay-test-key' WHERE "SiteId" = 1 AND "MerchantName" = 'ZipPay';
+UPDATE "ECommerceMerchants" SET "MerchantPassword" = 'whsec_standin' WHERE "SiteId" = 1 AND "MerchantName" IN ('Stripe', 'StripeSubscription');
+UPDATE "ECommerceMerchants" SET "MerchantUsername" = 'DECLINE' WHERE "SiteId" = 1 AND "MerchantName" = 'ByPassTest';

@@ -30,7 +30,8 @@ namespace _BelvirioCore.Classes.PaymentMerchants {
         ZipPay,
         eWay,
         Stripe,
-        StripeSubscription
+        StripeSubscription,
+        GoogleCheckout
     }
 
     /// <summary>

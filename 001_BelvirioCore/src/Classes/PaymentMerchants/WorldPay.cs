@@ -62,7 +62,9 @@ namespace _BelvirioCore.Classes.PaymentMerchants
                 string installation = context.Request["installation"];
                 string transaction = context.Request["transaction"];
 
+                // transStatus is Y for a payment made, C for one cancelled.
                 bool paymentApproved =
+                    context.Request["transStatus"] == "Y" &&
                     installation == merchant.MerchantUsername &&
                     msgType == "authResult" &&
                     amountPaid == (decimal)order.Total &&

@@ -379,12 +379,13 @@ namespace _BelvirioCore.Classes.PaymentMerchants
                             }
                             else  //declined or referred
                             {
+                                _orderId = long.Parse(((zippay)context.Session["ZipPay"]).metadata.belvirio_orderid);
                                 _status = PaymentStatuses.PaymentError;
                             }
 
                             if (_orderId > 0)
                             {
-                                var user = Helper.Data.belvirio_OrderUpdateStatus(_orderId, (int)_status, "PayPal-" + context.Request.Form["txn_id"], context.Request.Form["payment_status"]).SingleOrDefault();
+                                var user = Helper.Data.belvirio_OrderUpdateStatus(_orderId, (int)_status, "ZipPay-" + checkoutId, status).SingleOrDefault();
 
                                 Helper.Data.belvirio_ECommerceBaskets_DeleteByUserId(user.UsersId.Value);
                                 BelvirioEvents.Instance.OnPaymemtEvent(this, new PaymentEventArgs
