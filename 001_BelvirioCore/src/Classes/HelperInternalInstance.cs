@@ -1774,7 +1774,8 @@ namespace _BelvirioCore.Classes
 
         internal void LogWarning(Exception ex, int warningId)
         {
-            if (Environment.StackTrace.Contains("LogWarning("))
+            // A warning raised while one is being logged is not logged (Mono writes frames as "LogWarning (").
+            if (new StackTrace().GetFrames().Count(f => f.GetMethod().Name == "LogWarning" && f.GetMethod().DeclaringType == typeof(HelperInternalInstance)) > 1)
             {
                 return;
             }

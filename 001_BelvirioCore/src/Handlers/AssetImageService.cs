@@ -22,7 +22,7 @@ namespace _BelvirioCore.Handlers
                 if (saveType.ToLower() == "both" || saveType.ToLower() == "thumbnailimage")
                 {
                     Bitmap thumb = Classes.Helper.CreateThumbnail(bitmap);
-                    thumb.Save(string.Format("{0}\\{1}", directory, thumbFilename), HelperInternal.BelvirioImageFormat(extension));
+                    thumb.Save(System.IO.Path.Combine(directory, thumbFilename), HelperInternal.BelvirioImageFormat(extension.TrimStart('.').ToLower()));
                     thumb.Dispose();
                 }
 
@@ -33,7 +33,8 @@ namespace _BelvirioCore.Handlers
                     string origFilename = string.Format("{0}_orig{1}", guid, extension);
                     if (resizedImage)
                     {
-                        System.IO.FileStream origStream = System.IO.File.OpenWrite(string.Format("{0}\\{1}", directory, origFilename));
+                        System.IO.FileStream origStream = System.IO.File.OpenWrite(System.IO.Path.Combine(directory, origFilename));
+                        inputStream.Position = 0;
                         var origByteArray = new byte[inputStream.Length];
                         inputStream.Read(origByteArray, 0, (int)inputStream.Length);
                         origStream.Write(origByteArray, 0, (int)inputStream.Length);
@@ -80,7 +81,7 @@ namespace _BelvirioCore.Handlers
                         g.DrawImage(bitmap, 0, 0, newWidth, newHeight);
 
                         // Save the file with a new guid
-                        newImage.Save(string.Format("{0}\\{1}", directory, origFilename), HelperInternal.BelvirioImageFormat(extension));
+                        newImage.Save(System.IO.Path.Combine(directory, origFilename), HelperInternal.BelvirioImageFormat(extension.TrimStart('.').ToLower()));
 
                         // Cleanup
                         newImage.Dispose();

@@ -28,7 +28,7 @@ namespace _BelvirioCore.Handlers
                     errorString = string.Format("{0}{1}<div style='margin:20px 0; width:100%; height:4px; background-color:#000;'></div>", errorString, result.ErrorContent) ;                    
                 }
 
-                if (errorString.Length > 0)
+                if (logResults.Count > 0)
                 {
                     string supportEmail = "support@helpdesk.example";
                     if (Helper.Settings.SupportEmail != null )

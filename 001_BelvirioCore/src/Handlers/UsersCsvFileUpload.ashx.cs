@@ -94,7 +94,7 @@ namespace _BelvirioCore.Handlers
                                             var iur = HelperInternal.DataConnection.Users_Insert(Helper.ToCamelCase(fields[0]), Helper.ToCamelCase(fields[1]), fields[2].ToLower(), returnCode.ToLower(), "2", shash, salt.ToString(), fields[6]).SingleOrDefault();
 
 
-                                            if (fields[4].Length > 0)
+                                            if (fields[3].Length > 0)
                                             { //also create group if fields present
                                                 var newGroup = HelperInternal.DataConnection.UserGroups_Insert(Helper.ToCamelCase(fields[3]), false, string.Empty, 2).SingleOrDefault();
 
