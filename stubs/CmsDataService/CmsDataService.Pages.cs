@@ -21,6 +21,11 @@ namespace CmsDataService
             return Answer<belvirio_MediaPlayLists_SelectByTreeIdResult[]>(nameof(belvirio_MediaPlayLists_SelectByTreeId), belvirioSiteKey, treeId);
         }
 
+        public belvirio_MetaDataItems_SelectByTreeIdResult[] belvirio_MetaDataItems_SelectByTreeId(string belvirioSiteKey, long treeId, bool isPreview)
+        {
+            return Answer<belvirio_MetaDataItems_SelectByTreeIdResult[]>(nameof(belvirio_MetaDataItems_SelectByTreeId), belvirioSiteKey, treeId, isPreview);
+        }
+
         public belvirio_MetaData_SelectByTreeIdResult belvirio_MetaData_SelectByTreeId(string belvirioSiteKey, long treeId, string metaName, bool isPreview)
         {
             return Answer<belvirio_MetaData_SelectByTreeIdResult>(nameof(belvirio_MetaData_SelectByTreeId), belvirioSiteKey, treeId, metaName, isPreview);

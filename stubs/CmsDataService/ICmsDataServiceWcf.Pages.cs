@@ -15,6 +15,9 @@ namespace CmsDataService
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ICmsDataServiceWcf/belvirio_MediaPlayLists_SelectByTreeId", ReplyAction="http://tempuri.org/ICmsDataServiceWcf/belvirio_MediaPlayLists_SelectByTreeIdResponse")]
         belvirio_MediaPlayLists_SelectByTreeIdResult[] belvirio_MediaPlayLists_SelectByTreeId(string belvirioSiteKey, long treeId);
 
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ICmsDataServiceWcf/belvirio_MetaDataItems_SelectByTreeId", ReplyAction="http://tempuri.org/ICmsDataServiceWcf/belvirio_MetaDataItems_SelectByTreeIdResponse")]
+        belvirio_MetaDataItems_SelectByTreeIdResult[] belvirio_MetaDataItems_SelectByTreeId(string belvirioSiteKey, long treeId, bool isPreview);
+
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ICmsDataServiceWcf/belvirio_MetaData_SelectByTreeId", ReplyAction="http://tempuri.org/ICmsDataServiceWcf/belvirio_MetaData_SelectByTreeIdResponse")]
         belvirio_MetaData_SelectByTreeIdResult belvirio_MetaData_SelectByTreeId(string belvirioSiteKey, long treeId, string metaName, bool isPreview);
 

@@ -967,7 +967,8 @@ namespace _BelvirioCore.Classes
                 return string.Empty;
             }
 
-            var currentPath = HttpContext.Current?.Request.Url.AbsolutePath.ToLower() ?? string.Empty;
+            // The address asked for: after URL aliasing Request.Url is the page template's.
+            var currentPath = HttpContext.Current?.Request.RawUrl.Split('?')[0].ToLower() ?? string.Empty;
             var sb = new StringBuilder();
             sb.AppendFormat("<ul class=\"{0} level{1}\">", isSubNav ? "subnav" : "nav", depth);
             foreach (var item in items)
@@ -991,7 +992,7 @@ namespace _BelvirioCore.Classes
         public virtual List<ListItem> NavigationMobileHtml(long parentTreeId, int navigationLevels, int countLevel)
         {
             var items = GenerateNavigationMobileHtml(parentTreeId, navigationLevels, countLevel);
-            var currentPath = HttpContext.Current?.Request.Url.AbsolutePath.ToLower();
+            var currentPath = HttpContext.Current?.Request.RawUrl.Split('?')[0].ToLower();
             var current = items.FirstOrDefault(i => i.Value.ToLower() == currentPath);
             if (current != null)
             {
@@ -1065,7 +1066,7 @@ namespace _BelvirioCore.Classes
         public virtual string GenerateAddThisHtml(string url, string title, string description, AddThisService services, AddThisStyle style)
         {
             var sb = new StringBuilder();
-            sb.AppendFormat("<div class=\"addthis_toolbox addthis_{0}_style\"", style.ToString().ToLower());
+            sb.AppendFormat("<div class=\"addthis_toolbox addthis_{0}_style\"", style == AddThisStyle.Large ? "32x32" : "16x16");
             if (!string.IsNullOrEmpty(url))
             {
                 sb.AppendFormat(" addthis:url=\"{0}\"", HttpUtility.HtmlAttributeEncode(url));
