@@ -674,19 +674,19 @@ function validateChildNodes($parent) {
                                 head1.Controls.Add(new LiteralControl(string.Format("<meta property=\"og:title\" content=\"{0}\" />", HttpUtility.HtmlAttributeEncode(PageProperties.MetaTitle))));
                                 head1.Controls.Add(new LiteralControl(string.Format("<meta property=\"og:url\" content=\"{0}\" />", HttpUtility.HtmlAttributeEncode(HttpContext.Current.Request.Url.Scheme + "://" + HttpContext.Current.Request.Url.Authority + PageProperties.AliasUrl))));
                                 head1.Controls.Add(new LiteralControl(string.Format("<meta property=\"og:description\" content=\"{0}\" />", HttpUtility.HtmlAttributeEncode(PageProperties.MetaDescription))));
-                                head1.Controls.Add(new LiteralControl(string.Format("<meta rel=\"canonical\" href=\"{0}\" />", HttpUtility.HtmlAttributeEncode(HttpContext.Current.Request.Url.Scheme + "://" + HttpContext.Current.Request.Url.Authority + PageProperties.AliasUrl))));
+                                head1.Controls.Add(new LiteralControl(string.Format("<link rel=\"canonical\" href=\"{0}\" />", HttpUtility.HtmlAttributeEncode(HttpContext.Current.Request.Url.Scheme + "://" + HttpContext.Current.Request.Url.Authority + PageProperties.AliasUrl))));
 
                                 // The ListingImage value is read as colon-separated text, and only
                                 // the first part is used as the asset id. For example, "42:thumb"
-                                // gives /assets/42. A first part that is not a number gives
-                                // /assets/0.
+                                // gives /assets/42 on the requested host. A first part that is not a
+                                // number gives /assets/0.
                                 var result = Helper.Data.belvirio_MetaData_SelectByTreeId(PageProperties.TreeId, "ListingImage");
                                 if (result != null && !string.IsNullOrEmpty(result.DataValue))
                                 {
                                     long assetID = 0;
                                     var resultVals = result.DataValue.Split(":".ToCharArray());
                                     long.TryParse(resultVals[0], out assetID);
-                                    head1.Controls.Add(new LiteralControl(string.Format("<meta property=\"og:image\" content=\"{0}\" />", string.Format("/assets/{0}", assetID))));
+                                    head1.Controls.Add(new LiteralControl(string.Format("<meta property=\"og:image\" content=\"{0}\" />", HttpContext.Current.Request.Url.Scheme + "://" + HttpContext.Current.Request.Url.Authority + string.Format("/assets/{0}", assetID))));
                                 }
 
                                 if (ShowRichSnippets == true)

@@ -175,7 +175,15 @@ namespace _BelvirioCore.Classes
 
             var matrix = new Matrix();
             matrix.Translate(0, 0);
+            // A host without the perspective warp (Mono's libgdiplus) leaves the path empty: the
+            // letter is then drawn as it is.
+            var unwarped = (GraphicsPath)path.Clone();
             path.Warp(destPoints, rectF, matrix, WarpMode.Perspective, 0F);
+            if (path.GetBounds().IsEmpty)
+            {
+                path.Reset();
+                path.AddPath(unwarped, false);
+            }
         }
 
         private void AddLine(Graphics g, Rectangle rect, Color colour)

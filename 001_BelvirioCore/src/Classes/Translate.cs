@@ -39,8 +39,8 @@ namespace _BelvirioCore.Classes
 
         /// <summary>
         /// Markup, entities and tildes are masked before sending and restored afterwards. With no
-        /// settings row, an unrecognised provider, or an exception on the Google path, the input
-        /// comes back unchanged.
+        /// settings row, an unrecognised provider, or an exception on either provider's path, the
+        /// input comes back unchanged.
         /// </summary>
         public static string TranslateString(string textToTranslate, BelvirioLanguage fromLanguage, BelvirioLanguage toLanguage)
         {
@@ -275,20 +275,13 @@ namespace _BelvirioCore.Classes
             AdmAccessToken token;
             string headerValue;
 
-            try
-            {
-                token = admAuth.GetAccessToken();
+            // A failure goes to TranslateString, which keeps the text as it was.
+            token = admAuth.GetAccessToken();
 
-                //Create the authorization header using it
-                headerValue = "Bearer " + token.access_token;
+            //Create the authorization header using it
+            headerValue = "Bearer " + token.access_token;
 
-                result = TranslateMethod(headerValue, sourceText,  fromLanguage, toLanguage);
-
-            }
-            catch (Exception ex)
-            {
-                result = ex.Message;
-            }
+            result = TranslateMethod(headerValue, sourceText,  fromLanguage, toLanguage);
 
             return result;
         }

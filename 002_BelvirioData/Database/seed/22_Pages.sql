@@ -25,11 +25,11 @@ INSERT INTO "Revisions" ("Id", "PageId", "Title", "MetaTitle", "MetaDescription"
     (2205, 2203, 'Summer sale', 'Summer sale', 'The summer sale.', NULL, false, 'seed');
 
 INSERT INTO "RevisionContent" ("RevisionId", "LanguageId", "Content") VALUES
-    (2201, 2057, '<div class="container"><h2>Welcome</h2><p>Welcome to the demo shop. Write to us at &#115;&#104;&#111;&#112;&#64;&#115;&#104;&#111;&#112;&#46;&#101;&#120;&#97;&#109;&#112;&#108;&#101;.</p><p><img src="/assets/2210" width="300" alt="The shop"></p></div><div class="widget-holder" data-widget-start=""><input class="widget-data" type="hidden" value="%7B%22WidgetName%22%3A%22ExampleWidget%22%2C%22WidgetSettingsVersion%22%3A1%2C%22Contents%22%3A%5B%5B%22text%22%2C%22Hello%20from%20the%20first%20widget.%22%5D%5D%2C%22Settings%22%3A%7B%22WidgetId%22%3A%22welcome-note%22%2C%22CssClass%22%3A%22card%22%7D%7D"><div data-widget-end=""></div></div><div class="container"><h2>Opening hours</h2><p>Monday to Saturday, 9 till 5.</p></div><div class="widget-holder" data-widget-start=""><input class="widget-data" type="hidden" value="%7B%22WidgetName%22%3A%22ExampleWidget%22%2C%22WidgetSettingsVersion%22%3A1%2C%22Contents%22%3A%5B%5B%22text%22%2C%22Hello%20from%20the%20second%20widget.%22%5D%5D%2C%22Settings%22%3A%7B%22WidgetId%22%3A%22offers-note%22%2C%22CssClass%22%3A%22card%22%7D%7D"><div data-widget-end=""></div></div>'),
+    (2201, 2057, '<div class="container"><h2>Welcome</h2><p>Welcome to the demo shop. Write to us at &#115;&#104;&#111;&#112;&#64;&#115;&#104;&#111;&#112;&#46;&#101;&#120;&#97;&#109;&#112;&#108;&#101;.</p><p><img src="/assets/211" width="300" alt="The shop"></p></div><div class="widget-holder" data-widget-start=""><input class="widget-data" type="hidden" value="%7B%22WidgetName%22%3A%22ExampleWidget%22%2C%22WidgetSettingsVersion%22%3A1%2C%22Contents%22%3A%5B%5B%22text%22%2C%22Hello%20from%20the%20first%20widget.%22%5D%5D%2C%22Settings%22%3A%7B%22WidgetId%22%3A%22welcome-note%22%2C%22CssClass%22%3A%22card%22%7D%7D"><div data-widget-end=""></div></div><div class="container"><h2>Opening hours</h2><p>Monday to Saturday, 9 till 5.</p></div><div class="widget-holder" data-widget-start=""><input class="widget-data" type="hidden" value="%7B%22WidgetName%22%3A%22ExampleWidget%22%2C%22WidgetSettingsVersion%22%3A1%2C%22Contents%22%3A%5B%5B%22text%22%2C%22Hello%20from%20the%20second%20widget.%22%5D%5D%2C%22Settings%22%3A%7B%22WidgetId%22%3A%22offers-note%22%2C%22CssClass%22%3A%22card%22%7D%7D"><div data-widget-end=""></div></div>'),
     (2201, 1036, '<div class="container"><h2>Bienvenue</h2><p>Bienvenue dans la boutique de démonstration.</p></div><div class="widget-holder" data-widget-start=""><input class="widget-data" type="hidden" value="%7B%22WidgetName%22%3A%22ExampleWidget%22%2C%22WidgetSettingsVersion%22%3A1%2C%22Contents%22%3A%5B%5B%22text%22%2C%22Bonjour%20du%20premier%20widget.%22%5D%5D%2C%22Settings%22%3A%7B%22WidgetId%22%3A%22welcome-note%22%2C%22CssClass%22%3A%22card%22%7D%7D"><div data-widget-end=""></div></div>'),
     (2, 1036, '<p>La boutique de démonstration est tenue par une petite équipe.</p>'),
     (2202, 2057, '<p>Three people run the demo shop.</p>'),
-    (2203, 2057, '<p><img src="/assets/2210?width=600" alt="The shop"></p><p>The demo shop is at 1 Example Street, in the middle of town, just across the road from the station. Come in and have a look at our shirts: we are open from Monday to Saturday, from nine in the morning till five in the afternoon, and on Sundays before Christmas.</p>'),
+    (2203, 2057, '<p><img src="/assets/211?width=600" alt="The shop"></p><p>The demo shop is at 1 Example Street, in the middle of town, just across the road from the station. Come in and have a look at our shirts: we are open from Monday to Saturday, from nine in the morning till five in the afternoon, and on Sundays before Christmas.</p>'),
     (2205, 2057, '<p>Everything half price.</p>');
 
 INSERT INTO "UrlAlias" ("SiteId", "TreeId", "AliasUrl") VALUES
@@ -44,7 +44,7 @@ INSERT INTO "MetaItems" ("Id", "PageTemplateId", "MetaName", "DisplayLabel", "Da
 INSERT INTO "MetaData" ("TreeId", "MetaName", "DataValue") VALUES
     (2, 'Subtitle', '{"Data":"Fresh shirts every week"}'),
     (2, 'Keywords', '{"Data":[{"Data":"shirts"},{"Data":"gifts"}]}'),
-    (2, 'ListingImage', '2210:The shop'),
+    (2, 'ListingImage', '211:The shop'),
     (3, 'Subtitle', 'Who we are');
 
 DO $$
