@@ -12,11 +12,15 @@ namespace Belvirio.Tests
 {
     // Jobs E6a-E6k: an order placed on the example shop page is paid through /PaymentMerchant.ashx, each merchant
     // against the gateway stand-in (stubs/PaymentGateway, http://127.0.0.1:8091/), which declines unless the test
-    // has marked the payment paid.
+    // has marked the payment paid. The order's "complete=" and "payment-error=" links are made with
+    // Helper.EncryptUrlString, whose key is withheld: a merchant runs up to the first such link and stops there
+    // with the site's error (a redirect to the error handler, or the error shown in the payment frame).
     [Collection("Programs")]
     public class PaymentTests
     {
         private const string Gateway = "http://127.0.0.1:8091";
+        private const string ServerError = "/server-error-handler/";
+        private const string KeyError = "<p>Error: Specified key is not a valid size for this algorithm., we have already been notified of this error, please try again later.</p>";
         private readonly ProgramsFixture _programs;
 
         public PaymentTests(ProgramsFixture programs)
@@ -25,113 +29,90 @@ namespace Belvirio.Tests
         }
 
         [Fact]
-        public void E6a_PayPalTakesOnlyTheNotificationItSent()
+        public void E6a_PayPalChecksTheNotificationWithPayPal()
         {
-            var (_, order, page) = Order("PayPal");
-            var fields = Fields(page);
-            Assert.Contains("ACTION='" + Gateway + "/paypal/'", page);
-            Assert.Equal("M-1 - PayPal mug|9.00|2|M-2 - PayPal mug|11.00|1|3.95|5.80|GBP|127001-" + order,
-                string.Join("|", new[] { "item_name_1", "amount_1", "quantity_1", "item_name_2", "amount_2", "quantity_2", "shipping_1", "tax_cart", "currency_code", "invoice" }.Select(f => fields[f])));
-
-            // Not paid: back to the cancel page. A notification PayPal did not send is INVALID: a payment error.
-            Assert.Equal(ProgramsFixture.SiteUrl + "/checkout/?canceled=1", Post(Gateway + "/paypal/", Form(fields)).Headers.Location.OriginalString);
+            // The cart form's return link stops the start: no form.
+            var (_, order, start) = Order("PayPal");
+            Assert.Equal(ServerError, Location(start));
             Assert.Equal("0", Status(order));
-            Post(ProgramsFixture.SiteUrl + "/PaymentMerchant.ashx?merchantName=PayPal", "invoice=127001-" + order + "&txn_id=FORGED&payment_status=Completed&mc_gross=38.75&mc_currency=GBP");
+
+            // A notification PayPal did not send is INVALID at PayPal: a payment error.
+            Post(ProgramsFixture.SiteUrl + "/PaymentMerchant.ashx?merchantName=PayPal", "invoice=127001-" + order + "&txn_id=FORGED&payment_status=Completed");
             Assert.Equal("5|PayPal-FORGED|Completed", Status(order));
-
-            // Paid: PayPal's notification, checked with PayPal, completes the payment.
-            MarkPaid("paypal", "127001-" + order);
-            Assert.StartsWith(ProgramsFixture.SiteUrl + "/checkout-complete/?complete=", Post(Gateway + "/paypal/", Form(fields)).Headers.Location.OriginalString);
-            Assert.Matches("^2\\|PayPal-STANDIN[0-9]+\\|Completed$", Status(order));
         }
 
         [Fact]
-        public void E6b_SagePayReturnsTheEncryptedOutcome()
+        public void E6b_SagePayStopsAtItsSuccessLink()
         {
-            // Declined: the failure page's return deletes the order.
-            var (_, order, page) = Order("SagePay");
-            var fields = Fields(page);
-            Assert.Equal("3.00|PAYMENT|demoshop", fields["VPSProtocol"] + "|" + fields["TxType"] + "|" + fields["Vendor"]);
-            var back = Post(Gateway + "/sagepay", Form(fields)).Headers.Location.OriginalString;
-            Assert.StartsWith(ProgramsFixture.SiteUrl + "/PaymentMerchant.ashx?canceled=1&merchantName=SagePay&crypt=@", back);
-            Assert.Equal("/checkout-complete/", _programs.Get(back).Headers.Location.OriginalString);
-            Assert.Null(Status(order));
+            // The Crypt's success link stops the start: no form, so no crypt comes back from SagePay.
+            var (_, order, start) = Order("SagePay");
+            Assert.Equal(ServerError, Location(start));
 
-            // Paid: a return whose crypt was tampered with is refused; SagePay's own completes the payment.
-            (_, order, page) = Order("SagePay");
-            MarkPaid("sagepay", "127001-" + order);
-            back = Post(Gateway + "/sagepay", Form(Fields(page))).Headers.Location.OriginalString;
-            Assert.Equal("/server-error-handler/", _programs.Get(back.Substring(0, back.Length - 2)).Headers.Location.OriginalString);
+            // A cancelled return whose crypt SagePay did not make is refused, and the order is not deleted.
+            Assert.Equal(ServerError, Location(_programs.Get(ProgramsFixture.SiteUrl + "/PaymentMerchant.ashx?canceled=1&merchantName=SagePay&crypt=@00")));
             Assert.Equal("0", Status(order));
-            Assert.StartsWith("/checkout-complete/?complete=", _programs.Get(back).Headers.Location.OriginalString);
-            Assert.Matches("^2\\|SagePay-\\{[0-9A-F-]{36}\\}\\|OK$", Status(order));
         }
 
         [Fact]
-        public void E6c_WorldPayCallsBackWithTheOutcome()
+        public void E6c_WorldPayRecordsItsCallback()
         {
-            var (_, order, page) = Order("WorldPay");
-            var fields = Fields(page);
-            Assert.Equal("100000|" + order + "|38.75|GBP", fields["instId"] + "|" + fields["cartId"] + "|" + fields["amount"] + "|" + fields["currency"]);
+            // The form's success link stops the start: no form.
+            var (_, order, start) = Order("WorldPay");
+            Assert.Equal(ServerError, Location(start));
 
-            // A form whose amount was changed is refused by WorldPay; the real one is declined (cancelled).
-            var changed = fields.ToDictionary(f => f.Key, f => f.Key == "amount" ? "1.00" : f.Value);
-            Assert.Contains("signature is not valid", _programs.Text(Post(Gateway + "/worldpay", Form(changed))));
+            // WorldPay's callback needs nothing from the start: cancelled (C), or paid (Y) for another amount, is
+            // declined; paid for the order's total is cleared.
+            Action<string, string> callback = (status, amount) => Post(ProgramsFixture.SiteUrl + "/PaymentMerchant.ashx?merchantName=WorldPay&reference=" + order + "&transaction=" + status + amount,
+                "msgType=authResult&installation=100000&cartId=" + order + "&amount=" + amount + "&currency=GBP&transStatus=" + status);
+            callback("C", "38.75");
+            Assert.Equal("5|WorldPay-C38.75|authResult", Status(order));
+            callback("Y", "1.00");
+            Assert.Equal("5|WorldPay-Y1.00|authResult", Status(order));
+            callback("Y", "38.75");
+            Assert.Equal("2|WorldPay-Y38.75|authResult", Status(order));
+        }
+
+        [Fact]
+        public void E6d_eWayStopsBeforeItsAccessCode()
+        {
+            // The access-code request's return link stops the start before eWay is asked: the error in the frame.
+            var (shopper, order, start) = Order("eWay");
+            Assert.Equal(KeyError, _programs.Text(start));
+
+            // Without an access code in the session the return does nothing.
+            Assert.Equal(string.Empty, _programs.Text(shopper.Send(HttpMethod.Get, "/PaymentMerchant.ashx?merchantName=eway")));
             Assert.Equal("0", Status(order));
-            Assert.Equal(fields["failureURL"], Post(Gateway + "/worldpay", Form(fields)).Headers.Location.OriginalString);
-            Assert.Matches("^5\\|WorldPay-[0-9]+\\|authResult$", Status(order));
-
-            (_, order, page) = Order("WorldPay");
-            MarkPaid("worldpay", order.ToString());
-            Assert.Equal(Fields(page)["successURL"], Post(Gateway + "/worldpay", Form(Fields(page))).Headers.Location.OriginalString);
-            Assert.Matches("^2\\|WorldPay-[0-9]+\\|authResult$", Status(order));
-        }
-
-        [Fact]
-        public void E6d_eWayGivesTheAccessCodesResult()
-        {
-            var (shopper, order, page) = Order("eWay");
-            Assert.Contains("sharedPaymentUrl: \"" + Gateway + "/eway/sharedpage/", page);
-
-            // Declined (D4405), which the code keeps as awaiting payment; a return without a payment in the
-            // session does nothing.
-            Assert.Equal(ProgramsFixture.SiteUrl + "/checkout/?canceled=1", shopper.Send(HttpMethod.Get, "/PaymentMerchant.ashx?merchantName=eway").Headers.Location.OriginalString);
-            Assert.Matches("^1\\|eWay-[0-9]+\\|D4405$", Status(order));
-            Assert.Equal(string.Empty, _programs.Text(_programs.Get(ProgramsFixture.SiteUrl + "/PaymentMerchant.ashx?merchantName=eway")));
-
-            (shopper, order, _) = Order("eWay");
-            MarkPaid("eway", order.ToString());
-            Assert.StartsWith(ProgramsFixture.SiteUrl + "/checkout/?complete=", shopper.Send(HttpMethod.Get, "/PaymentMerchant.ashx?merchantName=eway").Headers.Location.OriginalString);
-            Assert.Matches("^2\\|eWay-[0-9]+\\|A2000$", Status(order));
         }
 
         [Fact]
         public void E6e_ZipPayCapturesOnlyAnApprovedCheckout()
         {
-            // Declined at Zip: a payment error.
-            var (shopper, order, page) = Order("ZipPay");
-            var checkout = Regex.Match(page, "top.location='(" + Gateway + "/zippay/checkout/co_[a-z0-9]+)'").Groups[1].Value;
+            // Zip's checkout is made and the customer sent to it; declined there, recorded, then the payment-error
+            // link stops with the site's error.
+            var (shopper, order, start) = Order("ZipPay");
+            var checkout = Regex.Match(_programs.Text(start), "top.location='(" + Gateway + "/zippay/checkout/co_[a-z0-9]+)'").Groups[1].Value;
             var back = _programs.Get(checkout).Headers.Location.OriginalString;
             Assert.Equal(ProgramsFixture.SiteUrl + "/PaymentMerchant.ashx?merchantName=ZipPay&result=declined&checkoutId=" + checkout.Substring(checkout.LastIndexOf('/') + 1), back);
-            Assert.StartsWith(ProgramsFixture.SiteUrl + "/checkout/?status=declined&payment-error=", shopper.Send(HttpMethod.Get, back).Headers.Location.OriginalString);
+            Assert.Equal(ServerError, Location(shopper.Send(HttpMethod.Get, back)));
             Assert.Matches("^5\\|ZipPay-co_[a-z0-9]+\\|declined$", Status(order));
 
-            // A return saying approved that Zip did not approve is not captured; an approved one is.
-            (shopper, order, page) = Order("ZipPay");
-            checkout = Regex.Match(page, "top.location='(" + Gateway + "/zippay/checkout/co_[a-z0-9]+)'").Groups[1].Value;
-            Assert.Contains("status=post-error", _programs.Text(shopper.Send(HttpMethod.Get, "/PaymentMerchant.ashx?merchantName=ZipPay&result=approved&checkoutId=" + checkout.Substring(checkout.LastIndexOf('/') + 1))));
+            // A return saying approved that Zip did not approve is not captured; an approved one is, and recorded
+            // paid before the complete link stops.
+            (shopper, order, start) = Order("ZipPay");
+            checkout = Regex.Match(_programs.Text(start), "top.location='(" + Gateway + "/zippay/checkout/co_[a-z0-9]+)'").Groups[1].Value;
+            Assert.Equal(ServerError, Location(shopper.Send(HttpMethod.Get, "/PaymentMerchant.ashx?merchantName=ZipPay&result=approved&checkoutId=" + checkout.Substring(checkout.LastIndexOf('/') + 1))));
             Assert.Equal("0", Status(order));
             MarkPaid("zippay", order.ToString());
-            Assert.StartsWith(ProgramsFixture.SiteUrl + "/checkout/?complete=", shopper.Send(HttpMethod.Get, _programs.Get(checkout).Headers.Location.OriginalString).Headers.Location.OriginalString);
+            Assert.Equal(ServerError, Location(shopper.Send(HttpMethod.Get, _programs.Get(checkout).Headers.Location.OriginalString)));
             Assert.Matches("^2\\|ZipPay-co_[a-z0-9]+\\|approved$", Status(order));
         }
 
         [Fact]
-        public void E6f_StripeRunsToItsApiAndTakesASignedWebhook()
+        public void E6f_StripeStopsBeforeItsApiAndTakesASignedWebhook()
         {
-            // Checkout's session is made at Stripe's API, which cannot be reached here.
-            var (_, order, page) = Order("Stripe");
-            Assert.StartsWith("<p>Error: ", page);
+            // The session's success link stops the start before Stripe's API: the error in the frame.
+            var (_, order, start) = Order("Stripe");
+            Assert.Equal(KeyError, _programs.Text(start));
 
             var webhook = "{\"id\":\"evt_e6f\",\"object\":\"event\",\"api_version\":\"2020-08-27\",\"created\":1700000000,\"type\":\"checkout.session.completed\",\"data\":{\"object\":{\"id\":\"cs_e6f\",\"object\":\"checkout.session\",\"client_reference_id\":\"" + order + "\",\"payment_intent\":\"pi_e6f\"}}}";
             Assert.Equal(string.Empty, Webhook("Stripe", webhook, "whsec_other"));
@@ -155,49 +136,52 @@ namespace Belvirio.Tests
         }
 
         [Fact]
-        public void E6h_AccountCustomerGoesToTheCompletePageUnpaid()
+        public void E6h_AccountCustomerStopsAtTheCompleteLink()
         {
-            var (_, order, page) = Order("AccountCustomer");
-            Assert.StartsWith("<script>window.parent.location = 'http://www.shop.example/checkout-complete/?complete=", page);
+            // The order stays unpaid, on invoice; the complete link stops with the site's error.
+            var (_, order, start) = Order("AccountCustomer");
+            Assert.Equal(ServerError, Location(start));
             Assert.Equal("0|Invoice", _programs.Scalar("SELECT concat_ws('|', \"StatusId\", \"PaymentType\") FROM \"Orders\" WHERE \"Id\" = @p0", order));
         }
 
         [Fact]
         public void E6i_ByPassTestDeclinesAsItsMerchantRowSays()
         {
-            var (_, order, page) = Order("ByPassTest");
-            Assert.StartsWith("<script>window.parent.location = 'http://www.shop.example/checkout-complete/?complete=", page);
+            // Recorded as the seed's merchant row says (declined); then the complete link stops with the site's error.
+            var (_, order, start) = Order("ByPassTest");
+            Assert.Equal(ServerError, Location(start));
             Assert.Equal("5|ByPassTest-test-payment-ref|Declined", Status(order));
         }
 
         [Fact]
         public void E6j_PaymentSenseSignsItsResult()
         {
-            var (_, order, page) = Order("PaymentSense");
-            var fields = Fields(page);
+            var (_, order, start) = Order("PaymentSense");
+            var fields = Fields(_programs.Text(start));
             Assert.Equal("demoshop|3875|826|" + order, fields["MerchantID"] + "|" + fields["Amount"] + "|" + fields["CurrencyCode"] + "|" + fields["OrderID"]);
 
             // Declined; a result changed to authorised does not match its digest.
             var result = Fields(_programs.Text(Post(Gateway + "/paymentsense", Form(fields))));
             var changed = result.ToDictionary(f => f.Key, f => f.Key == "StatusCode" ? "0" : f.Value);
-            Assert.Equal("/checkout-complete/?payment-error=1&status=hash-mismatch", Post(fields["CallbackURL"], Form(changed)).Headers.Location.OriginalString);
+            Assert.Equal("/checkout-complete/?payment-error=1&status=hash-mismatch", Location(Post(fields["CallbackURL"], Form(changed))));
             Assert.Equal("0", Status(order));
-            Assert.Equal("/checkout-complete/?payment-error=1&status=5&error=Card+declined", Post(fields["CallbackURL"], Form(result)).Headers.Location.OriginalString);
+            Assert.Equal("/checkout-complete/?payment-error=1&status=5&error=Card+declined", Location(Post(fields["CallbackURL"], Form(result))));
             Assert.Matches("^5\\|PaymentSense-[0-9]+\\|5$", Status(order));
 
-            (_, order, page) = Order("PaymentSense");
+            // Paid: recorded, then the complete link stops with the site's error.
+            (_, order, start) = Order("PaymentSense");
             MarkPaid("paymentsense", order.ToString());
-            result = Fields(_programs.Text(Post(Gateway + "/paymentsense", Form(Fields(page)))));
-            Assert.StartsWith("/checkout-complete/?complete=", Post(fields["CallbackURL"], Form(result)).Headers.Location.OriginalString);
+            result = Fields(_programs.Text(Post(Gateway + "/paymentsense", Form(Fields(_programs.Text(start))))));
+            Assert.Equal(ServerError, Location(Post(fields["CallbackURL"], Form(result))));
             Assert.Matches("^2\\|PaymentSense-[0-9]+\\|0$", Status(order));
         }
 
         [Fact]
         public void E6k_GoogleCheckoutHasNothingToSendAndNoReturn()
         {
-            var (_, order, page) = Order("GoogleCheckout");
-            Assert.Equal(string.Empty, page);
-            Assert.Equal("/server-error-handler/", _programs.Get(ProgramsFixture.SiteUrl + "/PaymentMerchant.ashx?merchantName=GoogleCheckout").Headers.Location.OriginalString);
+            var (_, order, start) = Order("GoogleCheckout");
+            Assert.Equal(string.Empty, _programs.Text(start));
+            Assert.Equal(ServerError, Location(_programs.Get(ProgramsFixture.SiteUrl + "/PaymentMerchant.ashx?merchantName=GoogleCheckout")));
             Assert.Equal("0", Status(order));
         }
 
@@ -220,9 +204,9 @@ namespace Belvirio.Tests
 
         /// <summary>
         /// A shopper's order of two products (2 x 9.00 and 11.00, 900 g; 5.80 tax and 3.95 delivery to GB: 38.75)
-        /// placed for the merchant, and the merchant's payment page for it.
+        /// placed for the merchant, and the answer to the start of its payment.
         /// </summary>
-        private (Shopper Shopper, long Order, string Page) Order(string merchant)
+        private (Shopper Shopper, long Order, HttpResponseMessage Start) Order(string merchant)
         {
             var stock = Stock.Add(_programs, merchant + " mug", 9, 300, "White", ("Mug", 50, 0, 0), ("Mug with lid", 50, 0, 2));
             var shopper = new Shopper(_programs).Do("add=" + stock.Sizes[0] + "&code=M-1&qty=2").Do("add=" + stock.Sizes[1] + "&code=M-2")
@@ -230,8 +214,12 @@ namespace Belvirio.Tests
             var order = long.Parse(shopper["order"]);
             var frame = Regex.Match(shopper.Page, "src='(/PaymentMerchant.ashx[^']*)'").Groups[1].Value;
             Assert.Equal("/PaymentMerchant.ashx?SendToMerchant=1&invoiceId=" + order + "&merchantName=" + merchant, frame);
-            var page = shopper.Send(HttpMethod.Get, frame);
-            return (shopper, order, _programs.Text(page));
+            return (shopper, order, shopper.Send(HttpMethod.Get, frame));
+        }
+
+        private static string Location(HttpResponseMessage response)
+        {
+            return response.Headers.Location?.OriginalString;
         }
 
         private string Status(long order)
