@@ -80,7 +80,7 @@ namespace _BelvirioCore.Classes.PaymentMerchants
                 }
 
                 // get the full string of the response
-                NameValueCollection paramaters = context.Request.Params;
+                NameValueCollection paramaters = new NameValueCollection(context.Request.Params);
                 string eventLogResponse = string.Join(";", Enumerable.Cast<string>(paramaters).Select(n => n + ":" + paramaters[n]));
 
                 // raise the event
