@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
-using System.Configuration;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Text.RegularExpressions;
 using System.Xml.Linq;
 using _BelvirioCore.Classes;
@@ -70,16 +68,11 @@ namespace Belvirio.Tests
             public AmazonJobs Jobs { get; }
             public List<MarketplaceWebServiceServer.Feed> Sent { get; } = new List<MarketplaceWebServiceServer.Feed>();
 
-            // On Mono, System.Web's start puts its web configuration system in place of this project's (see
-            // Website.KeepTestConfiguration); a test run beside these can start it while they wait, so the test's
-            // configuration is put back before each.
+            // A test run beside these can start System.Web while they wait (see Website.KeepTestConfiguration), so the
+            // test's configuration is put back before each.
             internal static void KeepConfiguration()
             {
-                var configSystem = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.NonPublic | BindingFlags.Static);
-                if (configSystem != null && ConfigurationManager.ConnectionStrings[DataContextBase.ConnectionStringName] == null)
-                {
-                    configSystem.SetValue(null, Activator.CreateInstance(typeof(ConfigurationManager).Assembly.GetType("System.Configuration.ClientConfigurationSystem"), true));
-                }
+                Website.KeepTestConfiguration();
             }
 
             private static long Size(dataDataContext db, long stockId, long? colourId, string size, string barcode, int qty, double cost, string description, string categories, string images)

@@ -4,7 +4,6 @@ using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
-using System.Web.Util;
 using _BelvirioCore.Classes;
 using _BelvirioCore.Classes.Search;
 using _BelvirioCore.Services;
@@ -98,11 +97,8 @@ namespace Belvirio.Tests
 
         private static bool Build()
         {
-            // SearchItem HTML-decodes through HttpUtility. Left to itself, Mono's encoder would first read the web
-            // configuration, and that swaps in ConfigurationManager's web settings for the whole test process, after
-            // which App.config's appSettings and connection strings read as missing. The default encoder is the one that
-            // configuration names anyway.
-            HttpEncoder.Current = HttpEncoder.Default;
+            // SearchItem HTML-decodes through HttpUtility, which starts System.Web.
+            Website.KeepTestConfiguration();
             Helper.SetupDependencyInjection(false, new GlobalOptions());
             var dir = new DirectoryInfo(Helper.Settings.SearchPath);
             if (dir.Exists)

@@ -19,7 +19,8 @@ namespace Belvirio.Tests
         /// <summary>
         /// On Mono, System.Web's start (HttpUtility's encoder, HttpRuntime) puts its web configuration
         /// system in place of the application's, and in the test runner's AppDomain that one finds no
-        /// configuration at all; so System.Web is started once here and the test's App.config put back.
+        /// configuration at all; so System.Web is started here (once a process, whichever test does it first)
+        /// and the test's App.config put back.
         /// </summary>
         public static void KeepTestConfiguration()
         {
@@ -28,9 +29,11 @@ namespace Belvirio.Tests
             {
                 return;
             }
-            var testConfiguration = configSystem.GetValue(null);
             HttpUtility.HtmlEncode(string.Empty);
-            configSystem.SetValue(null, testConfiguration);
+            if (ConfigurationManager.AppSettings["SiteId"] == null)
+            {
+                configSystem.SetValue(null, Activator.CreateInstance(typeof(ConfigurationManager).Assembly.GetType("System.Configuration.ClientConfigurationSystem"), true));
+            }
         }
 
         public static void Setup()
