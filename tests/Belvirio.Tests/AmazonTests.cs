@@ -26,7 +26,8 @@ namespace Belvirio.Tests
         public AmazonTests(Shop shop)
         {
             _shop = shop;
-            Shop.KeepConfiguration();
+            // A test run beside these can start System.Web while they wait, so the test's configuration is put back before each.
+            Website.KeepTestConfiguration();
         }
 
         // A site with its Amazon account; a water bottle, a shoe in sizes 8 and 9 (its row without a size is the
@@ -37,7 +38,6 @@ namespace Belvirio.Tests
             {
                 Database.Setup();
                 Website.KeepTestConfiguration();
-                KeepConfiguration();
                 CmsData.Setup();
                 var db = new dataDataContext();
                 SiteId = Insert(db, "INSERT INTO \"Site\" (\"SiteName\", \"SiteUrl\", \"Currency\", \"BarcodeType\", \"AmazonMerchantId\", \"AmazonMwsAccessKeyId\", \"AmazonMwsSecretKey\", \"AmazonMarketPlaceId\", \"AmazonMarketPlaceUrl\") VALUES ({0}, {1}, {2}, {3}, {4}, {5}, {6}, {7}, {8})",
@@ -67,13 +67,6 @@ namespace Belvirio.Tests
             public long Gloves { get; }
             public AmazonJobs Jobs { get; }
             public List<MarketplaceWebServiceServer.Feed> Sent { get; } = new List<MarketplaceWebServiceServer.Feed>();
-
-            // A test run beside these can start System.Web while they wait (see Website.KeepTestConfiguration), so the
-            // test's configuration is put back before each.
-            internal static void KeepConfiguration()
-            {
-                Website.KeepTestConfiguration();
-            }
 
             private static long Size(dataDataContext db, long stockId, long? colourId, string size, string barcode, int qty, double cost, string description, string categories, string images)
             {
