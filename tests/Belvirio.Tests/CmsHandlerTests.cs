@@ -91,6 +91,8 @@ namespace Belvirio.Tests
             Assert.StartsWith("CKEDITOR.editorConfig = function( config ){", script);
             Assert.EndsWith("setupCkeConfig(config,toolbar,widgetPlugins,this);\n};", script);
             var widgets = Regex.Match(script, "var widgetPlugins = '(.*?)';").Groups[1].Value;
+            // The website's example widget, which the CMS loads from the website's uploaded classes.
+            Assert.Contains("examplewidget|ExampleWidget", widgets);
             foreach (var widget in widgets.Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries))
             {
                 var name = widget.Split('|')[0];

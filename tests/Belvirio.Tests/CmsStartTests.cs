@@ -1,5 +1,6 @@
 using System;
 using System.Net;
+using System.Net.Http;
 using Xunit;
 
 namespace Belvirio.Tests
@@ -35,6 +36,24 @@ namespace Belvirio.Tests
 
             // Its data context went with the request: no connection of the CMS is left open.
             Assert.Equal(0L, _programs.Scalar("SELECT count(*) FROM pg_stat_activity WHERE application_name = 'belvirio-cms'"));
+        }
+
+        [Fact]
+        public void B1_AFirstRequestReachesTheLoginAndAFailedOneIsLoggedAndSentToTheFrameRedirector()
+        {
+            // A browser with no cookies: its first request starts its session, and the next logs in.
+            var browser = new Shopper(_programs);
+            Assert.Equal(HttpStatusCode.OK, browser.Send(HttpMethod.Get, ProgramsFixture.CmsUrl + "/Login.aspx").StatusCode);
+            Assert.Contains("<p id=\"answer\">OK~", _programs.Text(browser.Send(HttpMethod.Post, ProgramsFixture.CmsUrl + "/Login.aspx", "user=admin&pass=admin-demo")));
+
+            // Another browser's first request fails in the page (its view state is none): the error is logged and the
+            // visitor sent through the frame redirector to /.
+            _programs.Execute("DELETE FROM \"ErrorLog\"");
+            var other = new Shopper(_programs);
+            var failed = other.Send(HttpMethod.Post, ProgramsFixture.CmsUrl + "/Login.aspx", "__VIEWSTATE=none");
+            Assert.Equal("/_template/UserControls/PageControls/FrameRedirector.aspx?url=/", failed.Headers.Location.OriginalString);
+            Assert.Equal(1L, _programs.Scalar("SELECT count(*) FROM \"ErrorLog\" WHERE \"ErrorContent\" LIKE '%CMS error<br/><strong>Message:</strong>%'"));
+            Assert.Contains("window.top.location.href = \"/\";", _programs.Text(other.Send(HttpMethod.Get, ProgramsFixture.CmsUrl + failed.Headers.Location.OriginalString)));
         }
     }
 }

@@ -106,6 +106,22 @@ namespace Belvirio.Tests
         }
 
         [Fact]
+        public void E4_CodesAreAppliedAgainWhenTheBasketChanges()
+        {
+            var lamp = Stock.Add(_programs, "RV lamp", 20, 500, "Red", ("Small", 10, 0, 0));
+            var mug = Stock.Add(_programs, "RV mug", 5, 100, "default", ("default", 10, 0, 0));
+            Code("RVTEN", "bpd", "10||*|0|0|false|false|*|false", "RVMUG20");
+            Code("RVMUG20", "mbpd", "20||" + mug.Sizes[0] + "|1|0|false|false|*|false", "*");
+            var shopper = new Shopper(_programs).Do("add=" + lamp.Sizes[0] + "&code=RV-L").Do("add=" + mug.Sizes[0] + "&code=RV-M&qty=2");
+
+            // 10% of 30.00; with a second lamp, of 50.00; then 20% of the 10.00 of mugs, which goes once they are out.
+            Assert.Equal("RVTEN=3.00", shopper.Do("promo=RVTEN")["codes"]);
+            Assert.Equal("RVTEN=5.00", shopper.Do("change=" + lamp.Id + ":" + lamp.ColourId + ":" + lamp.Sizes[0] + "&qty=2")["codes"]);
+            Assert.Equal("RVTEN=5.00,RVMUG20=2.00", shopper.Do("promo=RVMUG20")["codes"]);
+            Assert.Equal("RVTEN=4.00", shopper.Do("remove=" + mug.Id + ":" + mug.ColourId + ":" + mug.Sizes[0])["codes"]);
+        }
+
+        [Fact]
         public void PromoCodesCombineOnlyAsTheirRulesAllow()
         {
             Code("RSTAR1", "bfcd", "1||*|0|0|false|false|*|false", "*");

@@ -48,6 +48,7 @@ namespace Belvirio.Tests
             Assert.Contains("<meta property=\"og:title\" content=\"Our team\" />", html);
             Assert.Contains("<meta property=\"og:url\" content=\"http://127.0.0.1:8080/about-us/our-team/\" />", html);
             Assert.Contains("<meta property=\"og:description\" content=\"The people behind the demo shop.\" />", html);
+            Assert.Contains("<meta name=\"description\" content=\"The people behind the demo shop.\" />", html);
             Assert.Contains("<script type=\"application/ld+json\">", html);
             Assert.Contains("<p>Three people run the demo shop.</p>", html);
 

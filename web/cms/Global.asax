@@ -8,4 +8,11 @@
     {
         Helper.SetupDependencyInjection(true, new GlobalOptions());
     }
+
+    // On .NET Framework the request's cookies hold the session cookie that the session module adds for a new
+    // session; Mono's System.Web leaves it out of them until the browser sends it back.
+    void Session_Start(object sender, EventArgs e)
+    {
+        Request.Cookies.Set(new HttpCookie("ASP.NET_SessionId", Session.SessionID));
+    }
 </script>

@@ -68,6 +68,11 @@
         {
             ShopBasket.RemoveBasketItem(Request["remove"]);
         }
+        if (Request["add"] != null || Request["change"] != null || Request["remove"] != null)
+        {
+            // After the basket changes, as a basket page does: codes that no longer qualify drop out.
+            ShopBasket.ReValidatePromoCode();
+        }
         if (Request["country"] != null)
         {
             var country = Helper.Data.belvirio_AddressCountryCodes_SelectAll().Single(c => c.CountryCode == Request["country"]);

@@ -744,6 +744,20 @@ function validateChildNodes($parent) {
             return url.Replace("<", "%3C").Replace(">", "%3E").Replace("\r", "%0D").Replace("\n", "%0A");
         }
 
+        /// <summary>
+        /// .NET Framework keeps the description that Page_PreInit sets before the master page's head
+        /// exists and gives it to the head; Mono's System.Web throws instead, so it is set again
+        /// here, once the head is there.
+        /// </summary>
+        protected override void OnInit(EventArgs e)
+        {
+            base.OnInit(e);
+            if (Header != null && Request.QueryString["BelvirioId"] != null && !IsPostBack && PageProperties != null)
+            {
+                MetaDescription = PageProperties.MetaDescription;
+            }
+        }
+
         protected override void OnLoad(EventArgs e)
         {
             var path = Request.RawUrl;
