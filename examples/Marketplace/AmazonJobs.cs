@@ -29,8 +29,9 @@ namespace Marketplace
         {
             var site = HelperInternal.DataConnection.Site_Select_ById(siteId).Single();
             var currency = ((BelvirioCurrency)Enum.Parse(typeof(BelvirioCurrency), site.Currency)).ToAmazonCurrency();
+            // The image feed puts "http://" before the settings' site, so they take the site's host.
             Settings = new AmazonSettings(site.AmazonMerchantId, site.AmazonMwsAccessKeyId, site.AmazonMwsSecretKey,
-                site.AmazonMarketPlaceId, site.AmazonMarketPlaceUrl, currency, site.SiteUrl, siteId);
+                site.AmazonMarketPlaceId, site.AmazonMarketPlaceUrl, currency, new Uri(site.SiteUrl).Authority, siteId);
             _barcodeType = site.BarcodeType;
         }
 

@@ -41,7 +41,7 @@ namespace Belvirio.Tests
                 CmsData.Setup();
                 var db = new dataDataContext();
                 SiteId = Insert(db, "INSERT INTO \"Site\" (\"SiteName\", \"SiteUrl\", \"Currency\", \"BarcodeType\", \"AmazonMerchantId\", \"AmazonMwsAccessKeyId\", \"AmazonMwsSecretKey\", \"AmazonMarketPlaceId\", \"AmazonMarketPlaceUrl\") VALUES ({0}, {1}, {2}, {3}, {4}, {5}, {6}, {7}, {8})",
-                    "Hill shop", "hill.example", "GBP", "EAN", "HILLMERCHANT", "HILLKEY", "hill-secret", "HILLMARKET", "https://mws.example");
+                    "Hill shop", "http://hill.example", "GBP", "EAN", "HILLMERCHANT", "HILLKEY", "hill-secret", "HILLMARKET", "https://mws.example");
                 var maker = Insert(db, "INSERT INTO \"StockManufacturers\" (\"ManufacturerName\") VALUES ({0})", "Hillside");
                 var bottle = Insert(db, "INSERT INTO \"Stock\" (\"StockNo\", \"Title\", \"ManufacturerId\", \"Weight\", \"DimensionsWidth\", \"DimensionsHeight\", \"DimensionsDepth\") VALUES ({0}, {1}, {2}, {3}, {4}, {5}, {6})",
                     "WB-100", "Steel water bottle", maker, 350L, 8.0, 25.0, 8.0);
