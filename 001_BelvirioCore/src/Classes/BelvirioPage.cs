@@ -752,9 +752,13 @@ function validateChildNodes($parent) {
         protected override void OnInit(EventArgs e)
         {
             base.OnInit(e);
-            if (Header != null && Request.QueryString["BelvirioId"] != null && !IsPostBack && PageProperties != null)
+            if (Header != null && Request.QueryString["BelvirioId"] != null && !IsPostBack)
             {
-                MetaDescription = PageProperties.MetaDescription;
+                var page = PageProperties;
+                if (page != null)
+                {
+                    MetaDescription = page.MetaDescription;
+                }
             }
         }
 
