@@ -52,7 +52,7 @@ namespace _BelvirioCore.Classes
 
         public static ADSyncThread Disabled
         {
-            get { return new ADSyncThread(); }
+            get { ADSyncThread disabled = new ADSyncThread(); disabled._syncTimer.Enabled = false; return disabled; }
         }
 
         public void Start()
