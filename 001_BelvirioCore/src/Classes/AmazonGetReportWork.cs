@@ -35,9 +35,9 @@ namespace _BelvirioCore.Classes
 			// Only one id was requested; SingleOrDefault throws if more than one entry comes back.
 			var r = response.GetReportRequestListResult.ReportRequestInfo.SingleOrDefault();
 
-			// Only a missing entry or a "_SUBMITTED_" status polls again after Delay; any other
+			// Only a missing entry or a "_SUBMITTED_" or "_IN_PROGRESS_" status polls again after Delay; any other
 			// status stops polling.
-			if (r == null || r.ReportProcessingStatus == "_SUBMITTED_")
+			if (r == null || r.ReportProcessingStatus == "_SUBMITTED_" || r.ReportProcessingStatus == "_IN_PROGRESS_")
 			{
 				_reQueue = true;
 			}
