@@ -572,15 +572,22 @@ namespace _BelvirioCore.Classes
         public SubmitFeedResponse SubmitFeed(string file, AmazonFeedType feedType)
         {
             var request = new SubmitFeedRequest { Merchant = Settings.MerchantId, MarketplaceIdList = new IdList { Id = new List<string>(new[] { Settings.MarketPlaceId }) }, FeedType = feedType.ToString(), ContentType = new ContentType(MarketplaceWebService.Model.MediaType.OctetStream), FeedContent = File.Open(file, System.IO.FileMode.Open, System.IO.FileAccess.Read) };
-            // Computing the MD5 reads the stream to its end, so Position is reset to 0 before
-            // sending; otherwise an empty body would be submitted.
-            request.ContentMD5 = MarketplaceWebServiceClient.CalculateContentMD5(request.FeedContent);
-            request.FeedContent.Position = 0;
-            request.FeedType = feedType.ToString();
+            try
+            {
+                // Computing the MD5 reads the stream to its end, so Position is reset to 0 before
+                // sending; otherwise an empty body would be submitted.
+                request.ContentMD5 = MarketplaceWebServiceClient.CalculateContentMD5(request.FeedContent);
+                request.FeedContent.Position = 0;
+                request.FeedType = feedType.ToString();
 
-            var client = GetMwsClient();
-            var response = client.SubmitFeed(request);
-            return response;
+                var client = GetMwsClient();
+                var response = client.SubmitFeed(request);
+                return response;
+            }
+            finally
+            {
+                request.FeedContent.Dispose();
+            }
         }
         #endregion
 
