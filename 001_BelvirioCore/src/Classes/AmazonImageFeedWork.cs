@@ -53,13 +53,14 @@ namespace _BelvirioCore.Classes
                         if (!addedImages.Contains(imageLocation))
                         {
                             var imageType = ProductImageImageType.Main;
-                            // From the seventh image onward the type stays Main, so several images
-                            // can claim the Main slot.
+                            // From the seventh image onward no slot is left, so the remaining
+                            // images are not sent.
                             if (imageIndex == 1) imageType = ProductImageImageType.PT1;
                             else if (imageIndex == 2) imageType = ProductImageImageType.PT2;
                             else if (imageIndex == 3) imageType = ProductImageImageType.PT3;
                             else if (imageIndex == 4) imageType = ProductImageImageType.PT4;
                             else if (imageIndex == 5) imageType = ProductImageImageType.PT5;
+                            else if (imageIndex > 5) break;
 
                             var productImage = new ProductImage
                             {
