@@ -49,11 +49,12 @@ namespace _BelvirioCore.Classes
                 return t + (((int?)HostingEnvironment.Cache["AmazonMessageId_" + this.MerchantId]) ?? 0) % 100;
             }
             // Only assignment of a value read from the getter and incremented is expected;
-            // Substring(7) throws if value - 10 has fewer than eight digits.
+            // the cursor stored is value - 10 less the current time part, kept within 0 to 99.
             set
             {
                 int t = value - 10;
-                t = int.Parse(t.ToString().Substring(7));
+                t -= int.Parse((Math.Floor((DateTime.Now - new DateTime(2014, 8, 5)).TotalSeconds / 10) % 10000000).ToString().PadRight(8, '0'));
+                t = ((t % 100) + 100) % 100;
 
                 HostingEnvironment.Cache["AmazonMessageId_" + this.MerchantId] = t;
             }
