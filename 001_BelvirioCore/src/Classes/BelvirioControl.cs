@@ -59,7 +59,7 @@ namespace _BelvirioCore.Classes
         }
 
         /// <summary>
-        /// Members-only flags are cached per tree id in a shared dictionary, with a double-checked
+        /// Members-only flags are cached per tree id in a shared dictionary, with a
         /// lock so only one thread adds each id.
         /// </summary>
         public bool IsMembersOnly
@@ -67,19 +67,16 @@ namespace _BelvirioCore.Classes
             get
             {
                 bool isMembersOnly;
-                if (!TempStaticMembers._membersOnlyTreeIds.ContainsKey(TreeId))
+                lock (_membersOnlyTreeIdsLock)
                 {
-                    lock (_membersOnlyTreeIdsLock)
+                    if (!TempStaticMembers._membersOnlyTreeIds.TryGetValue(TreeId, out isMembersOnly))
                     {
-                        if (!TempStaticMembers._membersOnlyTreeIds.ContainsKey(TreeId))
-                        {
-                            TempStaticMembers._membersOnlyTreeIds.Add(TreeId, Helper.Data.belvirio_TreeIsMembersOnly(TreeId).IsMembersOnly == true);
-                        }
+                        isMembersOnly = Helper.Data.belvirio_TreeIsMembersOnly(TreeId).IsMembersOnly == true;
+                        TempStaticMembers._membersOnlyTreeIds.Add(TreeId, isMembersOnly);
                     }
                 }
-               // This read and the ContainsKey check run outside the lock, so they can race with
+               // The lookup and the add both run under the lock, so they cannot race with
                // another thread's Add or Clear.
-               isMembersOnly = TempStaticMembers._membersOnlyTreeIds[TreeId];
                 // The whole cache is dropped when it is more than 5 minutes old, so a change to a
                 // tree's members-only flag can take up to about that long to show.
                 if (TempStaticMembers._lastCleared.AddMinutes(5) < DateTime.Now)
