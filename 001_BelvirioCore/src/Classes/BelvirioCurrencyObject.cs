@@ -32,13 +32,13 @@ namespace _BelvirioCore.Classes
         {
             List<BelvirioCurrencyObject> rates = new List<BelvirioCurrencyObject>();
             // The setting is comma-separated CODE:RATE pairs, e.g. "EUR:1,USD:1.08"; parsing uses
-            // the current culture, so "1.08" can fail where the decimal separator is a comma.
+            // InvariantCulture, so rates use dots for decimals whatever the server culture.
             if (!string.IsNullOrEmpty(Helper.Settings.CurrencyList))
             {
                 foreach (var item in Helper.Settings.CurrencyList.Split(','))
                 {
                     var split = item.Split(':');
-                    rates.Add(new BelvirioCurrencyObject(split[0], double.Parse(split[1])));
+                    rates.Add(new BelvirioCurrencyObject(split[0], double.Parse(split[1], CultureInfo.InvariantCulture)));
                 }
 
             }
