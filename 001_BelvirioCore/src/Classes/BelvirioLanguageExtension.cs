@@ -173,11 +173,12 @@ namespace _BelvirioCore.Classes
                     return "fr";
                 case BelvirioLanguage.FyroMacedonia:
                     return "mk";
-                // Both Gaelic members return the same code, so they resolve to one set of
-                // localised content.
+                // The two Gaelic members are distinct languages, so each returns its own code
+                // and resolves to its own set of localised content.
                 case BelvirioLanguage.GaelicScotland:
-                case BelvirioLanguage.GaelicIreland:
                     return "gd";
+                case BelvirioLanguage.GaelicIreland:
+                    return "ga";
                 case BelvirioLanguage.Galician:
                     return "gl";
                 case BelvirioLanguage.Georgian:
