@@ -81,7 +81,7 @@ namespace _BelvirioCore.Classes
 			}
 		};
 		if (typeof (Sys) !== 'undefined') {
-			Sys.WebForms.PageRequestManager.getInstance().add_endRequest(setup);
+			Sys.WebForms.PageRequestManager.getInstance().add_endRequest(function () { setup(true); setup(false); });
 		}
 		setup(true);
 		setup(false);
@@ -99,7 +99,7 @@ namespace _BelvirioCore.Classes
     <script>
        var convertDateFormats = function(){
        $('[data-fv-date-format^=""DOTNET:""],[data-date-format^=""DOTNET:""]').each(function(){
-       	var momentDataFormat = dateFormat.convert($(this).attr('data-date-format').replace('DOTNET:',''),dateFormat.dotnet,dateFormat.moment);
+       	var momentDataFormat = dateFormat.convert(($(this).attr('data-date-format') || $(this).attr('data-fv-date-format')).replace('DOTNET:',''),dateFormat.dotnet,dateFormat.moment);
        	if ($(this).attr('data-fv-date-format')){
        		$(this).attr('data-fv-date-format',momentDataFormat);
        	}
@@ -391,7 +391,7 @@ function validateChildNodes($parent) {
     <script>
        var convertDateFormats = function(){
        $('[data-fv-date-format^=""DOTNET:""],[data-date-format^=""DOTNET:""]').each(function(){
-       	var momentDataFormat = dateFormat.convert($(this).attr('data-date-format').replace('DOTNET:',''),dateFormat.dotnet,dateFormat.moment);
+       	var momentDataFormat = dateFormat.convert(($(this).attr('data-date-format') || $(this).attr('data-fv-date-format')).replace('DOTNET:',''),dateFormat.dotnet,dateFormat.moment);
        	if ($(this).attr('data-fv-date-format')){
        		$(this).attr('data-fv-date-format',momentDataFormat);
        	}
