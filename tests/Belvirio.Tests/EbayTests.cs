@@ -88,6 +88,11 @@ namespace Belvirio.Tests
             Assert.Equal(new[] { "11450 Clothes 1", "15687 T-shirts 2", "20625 Kitchen 1" }, db.ExecuteQuery<string>("SELECT \"CategoryId\" || ' ' || \"CategoryName\" || ' ' || \"CategoryLevel\" FROM \"StockPortalCategory\" WHERE \"Type\" = 'EBAY' ORDER BY 1"));
             Assert.Equal(2, Ebay.PortalEbayCategories(0).Count);
             Assert.Equal(new long?[] { 11450 }, Ebay.PortalEbayCategories(11450).Select(c => c.ParentId));
+
+            // A second site's account lists with its own token.
+            var second = new Ebay { ApiServerURl = ebay.ApiServerURl, ApiToken = "belvirio-second-token", Site = SiteCodeType.UK, BelvirioSiteId = 2 };
+            var capId = second.ListFixedPricedItem(new ItemType { SKU = "CAP1", Quantity = 1, ListingDuration = "GTC" });
+            Assert.Equal(new[] { capId }, TradingApiServer.GetSeller("belvirio-second-token").Listings.Select(l => l.Item.ItemID));
         }
     }
 }

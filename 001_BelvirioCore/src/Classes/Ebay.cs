@@ -19,11 +19,10 @@ namespace _BelvirioCore.Classes
     {
 
         /// <summary>
-        /// This context is static, so it is shared by every Ebay instance in the process. Whichever
-        /// instance calls GetApiContext first fixes the server URL, token, site and logging for all
-        /// later instances, even if their own properties differ.
+        /// This context belongs to one Ebay instance. The first call to GetApiContext on that
+        /// instance fixes its server URL, token, site and logging.
         /// </summary>
-        private static ApiContext _apiContext = null;
+        private ApiContext _apiContext = null;
 
         #region Class toMove
 
@@ -66,7 +65,7 @@ namespace _BelvirioCore.Classes
         private ApiContext GetApiContext()
         {
             // Once the context is cached, later changes to ApiServerURl, ApiToken, Site or
-            // EnableLogging on any instance have no effect on the calls made through it.
+            // EnableLogging on this instance have no effect on the calls made through it.
             if(_apiContext != null)
             {
                 return _apiContext;
@@ -92,8 +91,8 @@ namespace _BelvirioCore.Classes
                 // enable logging
                 _apiContext.ApiLogManager = new ApiLogManager();
                 // There is one log file per BelvirioSiteId in the temp folder, for example
-                // "ebay42_log.txt" for site 42. Only the first instance that builds the shared
-                // context decides which file is used.
+                // "ebay42_log.txt" for site 42. The file is chosen when this instance builds
+                // its context.
                 _apiContext.ApiLogManager.ApiLoggerList.Add(new FileLogger(Path.Combine(Path.GetTempPath(), "ebay" + BelvirioSiteId + "_log.txt"), true, true, true));
                 _apiContext.ApiLogManager.EnableLogging = true;
             }
@@ -198,8 +197,8 @@ namespace _BelvirioCore.Classes
         #region CompleteSale
 
         /// <summary>
-        /// This is static and takes the Ebay instance explicitly, but it still goes through the
-        /// shared cached context. The userId argument is not used by the call.
+        /// This is static and takes the Ebay instance explicitly, and it goes through that
+        /// instance's cached context. The userId argument is not used by the call.
         /// </summary>
         public static void CompleteSale(Ebay ebay, string orderId, string orderLineItemId, bool shipped, string trackingNumber, string courier, DateTime? timeShipped, CommentTypeCodeType feedbackCode, string feedback, string userId)
         {
@@ -240,15 +239,9 @@ namespace _BelvirioCore.Classes
             }
 
 
-            // Errors from the marketplace are caught here and not passed back. The caller gets no
-            // signal on whether the sale was marked shipped.
-            try
-            {
-                apiCall.Execute();
-            }
-            catch (Exception ex)
-            {
-            }
+            // Errors from the marketplace are passed back to the caller, so a failed call is
+            // not taken as a sale marked shipped.
+            apiCall.Execute();
         }
 
         #endregion
