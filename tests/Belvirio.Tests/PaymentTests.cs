@@ -36,9 +36,9 @@ namespace Belvirio.Tests
             Assert.Equal(ServerError, Location(start));
             Assert.Equal("0", Status(order));
 
-            // A notification PayPal did not send is INVALID at PayPal: a payment error.
+            // A notification PayPal did not send is INVALID at PayPal: the order is left as it is.
             Post(ProgramsFixture.SiteUrl + "/PaymentMerchant.ashx?merchantName=PayPal", "invoice=127001-" + order + "&txn_id=FORGED&payment_status=Completed");
-            Assert.Equal("5|PayPal-FORGED|Completed", Status(order));
+            Assert.Equal("0", Status(order));
         }
 
         [Fact]

@@ -110,31 +110,31 @@ namespace _BelvirioCore.Classes.PaymentMerchants
                     sb.AppendLine(string.Format("<INPUT TYPE='hidden' NAME='notify_url' VALUE='{0}/PaymentMerchant.ashx?merchantName=PayPal'>", returnUrl));
 
                     sb.AppendLine("<input type=\"hidden\" name=\"no_shipping\" value=\"1\" />");
-                    sb.AppendLine(string.Format("<INPUT TYPE='hidden' NAME='first_name' VALUE='{0}'>", order.BilFirstName));
-                    sb.AppendLine(string.Format("<INPUT TYPE='hidden' NAME='last_name' VALUE='{0}'>", order.BilSurname));
+                    sb.AppendLine(string.Format("<INPUT TYPE='hidden' NAME='first_name' VALUE='{0}'>", HttpUtility.HtmlEncode(order.BilFirstName)));
+                    sb.AppendLine(string.Format("<INPUT TYPE='hidden' NAME='last_name' VALUE='{0}'>", HttpUtility.HtmlEncode(order.BilSurname)));
 
                     if (!string.IsNullOrEmpty(order.BilAddressLineOne))
                     {
                         sb.AppendLine("<INPUT TYPE='hidden' NAME='address_override' VALUE='1'>");
-                        sb.AppendLine(string.Format("<INPUT TYPE='hidden' NAME='address1' VALUE='{0}'>", order.BilAddressLineOne));
-                        sb.AppendLine(string.Format("<INPUT TYPE='hidden' NAME='address2' VALUE='{0}'>", order.BilAddressLineTwo));
-                        sb.AppendLine(string.Format("<INPUT TYPE='hidden' NAME='city' VALUE='{0}'>", order.BilTown));
-                        sb.AppendLine(string.Format("<INPUT TYPE='hidden' NAME='state' VALUE='{0}'>", order.BilCounty));
-                        sb.AppendLine(string.Format("<INPUT TYPE='hidden' NAME='zip' VALUE='{0}'>", order.BilPostcode.Replace(" ", string.Empty)));
-                        sb.AppendLine(string.Format("<INPUT TYPE='hidden' NAME='country' VALUE='{0}'>", order.BilCountryCode));
+                        sb.AppendLine(string.Format("<INPUT TYPE='hidden' NAME='address1' VALUE='{0}'>", HttpUtility.HtmlEncode(order.BilAddressLineOne)));
+                        sb.AppendLine(string.Format("<INPUT TYPE='hidden' NAME='address2' VALUE='{0}'>", HttpUtility.HtmlEncode(order.BilAddressLineTwo)));
+                        sb.AppendLine(string.Format("<INPUT TYPE='hidden' NAME='city' VALUE='{0}'>", HttpUtility.HtmlEncode(order.BilTown)));
+                        sb.AppendLine(string.Format("<INPUT TYPE='hidden' NAME='state' VALUE='{0}'>", HttpUtility.HtmlEncode(order.BilCounty)));
+                        sb.AppendLine(string.Format("<INPUT TYPE='hidden' NAME='zip' VALUE='{0}'>", HttpUtility.HtmlEncode(order.BilPostcode.Replace(" ", string.Empty))));
+                        sb.AppendLine(string.Format("<INPUT TYPE='hidden' NAME='country' VALUE='{0}'>", HttpUtility.HtmlEncode(order.BilCountryCode)));
                     }
 
                     sb.AppendLine(string.Format("<INPUT TYPE='hidden' NAME='invoice' VALUE='{0}'>", HelperInternal.PaymentDomainString(context.Request.Url.Host) + "-" + order.Id.ToString()));
                     sb.AppendLine("<INPUT TYPE='hidden' NAME='landing_page' VALUE='Billing'>");
-                    sb.AppendLine(string.Format("<INPUT TYPE='hidden' NAME='email' VALUE='{0}'>", order.UsersEmailAddress));
-                    sb.AppendLine(string.Format("<INPUT TYPE='hidden' NAME='night_phone_a' VALUE='{0}'>", order.UserMobile));
+                    sb.AppendLine(string.Format("<INPUT TYPE='hidden' NAME='email' VALUE='{0}'>", HttpUtility.HtmlEncode(order.UsersEmailAddress)));
+                    sb.AppendLine(string.Format("<INPUT TYPE='hidden' NAME='night_phone_a' VALUE='{0}'>", HttpUtility.HtmlEncode(order.UserMobile)));
                     sb.AppendLine("<INPUT TYPE='hidden' NAME='night_phone_b' VALUE=''>");
                     sb.AppendLine(string.Format("<INPUT TYPE='hidden' NAME='amount' VALUE='{0}'>", order.SubTotal.ToString("0.00")));
                     if (order.Discount > 0)
                     {
-                        sb.AppendLine(string.Format("<INPUT TYPE='hidden' NAME='discount_amount_cart' VALUE='{0}'>", order.Discount.ToString("0.00")));
+                        sb.AppendLine(string.Format("<INPUT TYPE='hidden' NAME='discount_amount_cart' VALUE='{0}'>", (order.FaceValueDiscount > 0 ? order.Discount + order.FaceValueDiscount : order.Discount).ToString("0.00")));
                     }
-                    if (order.FaceValueDiscount > 0)
+                    if (order.FaceValueDiscount > 0 && !(order.Discount > 0))
                     {
                         sb.AppendLine(string.Format("<INPUT TYPE='hidden' NAME='discount_amount_cart' VALUE='{0}'>", order.FaceValueDiscount.ToString("0.00")));
                     }
@@ -171,7 +171,7 @@ namespace _BelvirioCore.Classes.PaymentMerchants
                         client.DefaultRequestHeaders.Accept.Clear();
                         client.DefaultRequestHeaders.Accept.Add(new MediaTypeWithQualityHeaderValue("application/x-www-form-urlencoded"));
                         HttpResponseMessage response = client.PostAsync("api/AgentCollection", new StringContent(new JavaScriptSerializer().Serialize(""), Encoding.UTF8, "application/json")).Result;
-                        if (response.IsSuccessStatusCode)
+                        if (param != null)
                         {
                             string strRequest = System.Text.Encoding.ASCII.GetString(param);
                             strRequest += "&cmd=_notify-validate";
@@ -196,9 +196,13 @@ namespace _BelvirioCore.Classes.PaymentMerchants
                         // takes a bit longer to clear so stays as waiting for payment
                         outcome = PaymentStatuses.AwatingPayment;
                     }
-                    else if (completeStringResponse == "VERIFIED")
+                    else if (completeStringResponse == "VERIFIED" && context.Request.Form["payment_status"] != null && context.Request.Form["payment_status"].ToLower() == "completed")
                     {
                         outcome = PaymentStatuses.PaymentComplete;
+                    }
+                    else if (completeStringResponse == "VERIFIED" && context.Request.Form["payment_status"] != null && context.Request.Form["payment_status"].ToLower() == "pending")
+                    {
+                        outcome = PaymentStatuses.AwatingPayment;
                     }
                     else if (completeStringResponse == "INVALID")
                     {
@@ -209,13 +213,16 @@ namespace _BelvirioCore.Classes.PaymentMerchants
                         outcome = PaymentStatuses.PaymentError;
                     }
 
-                    if (context.Request.Form["invoice"] != null && context.Request.Form["txn_id"] != null && context.Request.Form["payment_status"] != null)
+                    if (completeStringResponse == "VERIFIED" && context.Request.Form["invoice"] != null && context.Request.Form["txn_id"] != null && context.Request.Form["payment_status"] != null)
                     {
                         long orderId = long.Parse(context.Request.Form["invoice"].Replace(HelperInternal.PaymentDomainString(context.Request.Url.Host) + "-", string.Empty));
                         belvirio_OrderUpdateStatusResult updatedOrder = Helper.Data.belvirio_OrderUpdateStatus(orderId, (int)outcome, "PayPal-" + context.Request.Form["txn_id"], context.Request.Form["payment_status"]).SingleOrDefault();
 
                         //delete baskets
-                        Helper.Data.belvirio_ECommerceBaskets_DeleteByUserId(updatedOrder.UsersId.Value);
+                        if (updatedOrder != null && updatedOrder.UsersId.HasValue)
+                        {
+                            Helper.Data.belvirio_ECommerceBaskets_DeleteByUserId(updatedOrder.UsersId.Value);
+                        }
 
                         BelvirioEvents.Instance.OnPaymemtEvent(this, new PaymentEventArgs()
                         {
