@@ -121,7 +121,7 @@ namespace _BelvirioCore.Classes.PaymentMerchants
                         string SharedPay = (string)ResponseObject.SharedPaymentUrl;
                         string FormAction = (string)ResponseObject.FormActionURL;
                         //We save the returned token to a session variable for later user
-                        HttpContext.Current.Session["eWayAccessCode"] = FormAction;
+                        HttpContext.Current.Session["eWayAccessCode"] = (string)ResponseObject.AccessCode;
                         //We set up our return URLs now that we have an invoice to return with
                         string Redirect = string.Format("{0}/PaymentMerchant.ashx?merchantName=eway", urlHelper);
                         string script = "<script src=\"https://secure.ewaypayments.com/scripts/eCrypt.min.js\"></script>";
@@ -187,7 +187,7 @@ namespace _BelvirioCore.Classes.PaymentMerchants
                             string AccessCode = HttpContext.Current.Session["eWayAccessCode"].ToString(); //The token back from eWay when returning from the pay page
                             System.Net.ServicePointManager.SecurityProtocol = System.Net.SecurityProtocolType.Ssl3 | System.Net.SecurityProtocolType.Tls | System.Net.SecurityProtocolType.Tls11 | System.Net.SecurityProtocolType.Tls12;
                             var client = new HttpClient();
-                            var request = new HttpRequestMessage(new HttpMethod("GET"), AccessCode);
+                            var request = new HttpRequestMessage(new HttpMethod("GET"), ecommerceMerchant.MerchantUrl + "/AccessCode/" + AccessCode);
                             request.Headers.Add("Accept", "application/json");
                             var keyBytes = System.Text.Encoding.ASCII.GetBytes(Key);
                             var base64String = System.Convert.ToBase64String(keyBytes);
