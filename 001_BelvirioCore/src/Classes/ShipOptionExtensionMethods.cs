@@ -18,7 +18,7 @@ namespace _BelvirioCore.Classes
             switch (instance)
             {
                 case ShipOption.ExpUkDom:
-                    return "Exp UK Dom ";
+                    return "Exp UK Dom";
                 case ShipOption.StdUkAsia1:
                     return "Std UK Asia 1";
                 case ShipOption.StdUkAsia2:
