@@ -220,9 +220,9 @@ namespace _BelvirioCore.Classes
                 var imageEncoders = ImageCodecInfo.GetImageEncoders();
                 try
                 {
-                    // Takes the codec's extension list as-is, so it may hold several patterns
-                    // separated by semicolons.
-                    FileType = _isThumb ? ".jpg" : imageEncoders.First(codec => codec.FormatID == imageFormat.Guid).FilenameExtension;
+                    // Takes the first pattern of the codec's semicolon-separated extension list,
+                    // in the same ".ext" form as the fallback.
+                    FileType = _isThumb ? ".jpg" : imageEncoders.First(codec => codec.FormatID == imageFormat.Guid).FilenameExtension.Split(';')[0].TrimStart('*').ToLowerInvariant();
                 }
                 catch (Exception inEx)
                 {
@@ -231,7 +231,7 @@ namespace _BelvirioCore.Classes
                 }
                 // FileName is null here when no title was matched, which gives a name starting
                 // with the dot.
-                OrigFileName = FileName = FileName + "." + FileType.Replace("image/", String.Empty);
+                OrigFileName = FileName = FileName + "." + FileType.Replace("image/", String.Empty).TrimStart('.');
 
                 bmp.Dispose();
                 ms.Dispose();
