@@ -242,8 +242,8 @@ namespace _BelvirioCore
                     }
                     else
                     {
-                        SetUserCookie(thisUser.Id);
-                        result = "OK~" + DateTime.Now.ToString();
+                        var cookieResult = SetUserCookie(thisUser.Id);
+                        result = cookieResult == "OK" ? "OK~" + DateTime.Now.ToString() : cookieResult;
                     }
                 }
                 else
@@ -269,8 +269,8 @@ namespace _BelvirioCore
                         }
                         else
                         {
-                            SetUserCookie(logon.Id);
-                            result = logon.Result + "~" + logon.LastLoggedIn.ToString();
+                            var cookieResult = SetUserCookie(logon.Id);
+                            result = cookieResult == "OK" || logon.Result != "OK" ? logon.Result + "~" + logon.LastLoggedIn.ToString() : cookieResult;
                         }                            
                     }
                 }                
@@ -310,7 +310,7 @@ namespace _BelvirioCore
                 cookie.DisplayName = name;
                 cookie.EmailSignature = dataUser.EmailSignature;
                 cookie.UserGroupId = groupId;
-                cookie.HasMobileAppPermission = dataUser.CmsUserHasMobileWritePermission.Value;
+                cookie.HasMobileAppPermission = dataUser.CmsUserHasMobileWritePermission.GetValueOrDefault();
 
                 var userString = HelperInternal.SerializeAnObject(cookie);
 
@@ -486,6 +486,7 @@ namespace _BelvirioCore
                 //get a list of internal groups based on external provider
                 var belvirioGroups = db.UserGroups_SelectForeignGroups(1).ToList();
                 var belvirioUsers = db.UserToUserGroup_SelectForeignGroups().ToList();
+                var syncedUserIds = new HashSet<string>();
 
                 var context = new System.DirectoryServices.AccountManagement.PrincipalContext(System.DirectoryServices.AccountManagement.ContextType.Domain, domain, ouPath + "," + path);
                 var qbeUserGroup = new System.DirectoryServices.AccountManagement.GroupPrincipal(context, "*");
@@ -526,6 +527,10 @@ namespace _BelvirioCore
                             {
                                 //insert or update users
                                 var belvirioUser = db.Users_InsertForeignUser(fName, sName, eMail, belvirioId, newGroup.NewGroupId).SingleOrDefault();
+                                if (belvirioUser != null)
+                                {
+                                    syncedUserIds.Add(belvirioUser.NewUserId.ToString());
+                                }
 
                                 //remove from list of users - remainder are being deleted
                                 belvirioUsers.RemoveAll(a => belvirioUser != null && a.UserGroupId == newGroup.NewGroupId && a.UserId == belvirioUser.NewUserId);
@@ -557,7 +562,10 @@ namespace _BelvirioCore
                     }
 
                     db.UserToUserGroup_Delete(userToDelete.Id);
-                    db.Users_Delete(userToDelete.UserId, true);
+                    if (!syncedUserIds.Contains(userToDelete.UserId.ToString()))
+                    {
+                        db.Users_Delete(userToDelete.UserId, true);
+                    }
                 }
             }
             else

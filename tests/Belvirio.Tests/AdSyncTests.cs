@@ -35,6 +35,8 @@ namespace Belvirio.Tests
                 // A group and its user from an earlier sync that the directory no longer has.
                 var oldGroup = db.UserGroups_Insert("Leavers", true, Guid.NewGuid().ToString(), 1).Single().NewGroupId;
                 var oldUser = db.Users_InsertForeignUser("Old", "User", "old@belvirio.test", Guid.NewGuid().ToString(), oldGroup).Single().NewUserId;
+                // Anna was in it too, and is still in the directory's group.
+                db.Users_InsertForeignUser("Anna", "Berg", "anna@belvirio.test", TestDirectory.AnnaGuid, oldGroup);
 
                 var sync = typeof(CmsUser).Assembly.GetType("_BelvirioCore.Classes.ADSyncThread");
                 var thread = sync.GetProperty("Disabled").GetValue(null);

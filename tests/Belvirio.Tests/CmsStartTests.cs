@@ -41,10 +41,11 @@ namespace Belvirio.Tests
         [Fact]
         public void B1_AFirstRequestReachesTheLoginAndAFailedOneIsLoggedAndSentToTheFrameRedirector()
         {
-            // A browser with no cookies: its first request starts its session, and the next logs in.
+            // A browser with no cookies: its first request starts its session, and the next logs in up to the login
+            // cookie, which the withheld key stops.
             var browser = new Shopper(_programs);
             Assert.Equal(HttpStatusCode.OK, browser.Send(HttpMethod.Get, ProgramsFixture.CmsUrl + "/Login.aspx").StatusCode);
-            Assert.Contains("<p id=\"answer\">OK~", _programs.Text(browser.Send(HttpMethod.Post, ProgramsFixture.CmsUrl + "/Login.aspx", "user=admin&pass=admin-demo")));
+            Assert.Contains("<p id=\"answer\">startIndex must be less than length of string.", _programs.Text(browser.Send(HttpMethod.Post, ProgramsFixture.CmsUrl + "/Login.aspx", "user=admin&pass=admin-demo")));
 
             // Another browser's first request fails in the page (its view state is none): the error is logged and the
             // visitor sent through the frame redirector to /.

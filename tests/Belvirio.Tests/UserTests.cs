@@ -89,13 +89,13 @@ namespace Belvirio.Tests
             var licenceMails = (long)_programs.Scalar(licence);
 
             // The licence server cannot be reached: support is told, and the seat limit falls back to the
-            // code's 70000000 seats, so both log in. Their cookie cannot be made (SetUserCookie's error is not
-            // passed on): the page still has no user, and no permission for the node.
+            // code's 70000000 seats, so both log in. Their cookie cannot be made (the withheld key), and that error
+            // is the answer: the page still has no user, and no permission for the node.
             foreach (var name in new[] { "kim", "lou" })
             {
                 var response = Post(Login, Session, "user", name + _run, "pass", name + "-pass");
                 var page = _programs.Text(response);
-                Assert.Contains("<p id=\"answer\">OK~</p>", page);
+                Assert.Contains("<p id=\"answer\">startIndex must be less than length of string.", page);
                 Assert.Contains("<p id=\"user\">none</p>", page);
                 Assert.Contains("You do not have permissions for this action!&lt;br />Please contact the administrator. - 3~&#39;", page);
                 Assert.False(response.Headers.TryGetValues("Set-Cookie", out var cookies) && cookies.Any(c => c.StartsWith("CmsUser=")));
