@@ -41,8 +41,10 @@ namespace _BelvirioCore.Handlers
                         filePath = filePath.Replace("http://", string.Empty).Replace("https://", string.Empty);
                         filePath = filePath.Substring(filePath.IndexOf("/"));
                     }
-                    Image img = Image.FromFile(context.Server.MapPath(filePath));
-                    dim = img.Width + "x" + img.Height;
+                    using (Image img = Image.FromFile(context.Server.MapPath(filePath)))
+                    {
+                        dim = img.Width + "x" + img.Height;
+                    }
                 }
                 else if (HelperInternal.IsCmsApplication)
                 {
@@ -59,8 +61,10 @@ namespace _BelvirioCore.Handlers
                                                                                    "_orig",
                                                                                    "_thumb")));
                         }
-                        Image img = Image.FromFile(serverPath);
-                        dim = img.Width + "x" + img.Height;
+                        using (Image img = Image.FromFile(serverPath))
+                        {
+                            dim = img.Width + "x" + img.Height;
+                        }
                     }
                 }
                 else
@@ -78,8 +82,10 @@ namespace _BelvirioCore.Handlers
                                                                                    "_orig",
                                                                                    "_thumb")));
                         }
-                        Image img = Image.FromFile(serverPath);
-                        dim = img.Width + "x" + img.Height;
+                        using (Image img = Image.FromFile(serverPath))
+                        {
+                            dim = img.Width + "x" + img.Height;
+                        }
                     }
                 }
             }
