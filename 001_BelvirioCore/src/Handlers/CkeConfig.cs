@@ -87,8 +87,8 @@ namespace _BelvirioCore.Handlers
             config = config.Replace("*WIDGETPLUGINS*", widgetPlugins.Trim(",".ToCharArray()));
             config = config.Replace("*CONFIG*", addPlugins);
 
-            var tbs = toolbars.Select(kvp => string.Format("{{ name: '{0}', items: [{1}] }},", kvp.Key, string.Join(",", kvp.Value.Select(v => "'" + v + "'")))).ToList();
-            config = config.Replace("*TOOLBAR*", tbs.Count == 0 ? string.Empty : string.Join(",", tbs));
+            var tbs = toolbars.Select(kvp => string.Format("{{ name: {0}, items: [{1}] }}", HttpUtility.JavaScriptStringEncode(kvp.Key, true), string.Join(",", kvp.Value.Select(v => HttpUtility.JavaScriptStringEncode(v, true))))).ToList();
+            config = config.Replace("*TOOLBAR*", tbs.Count == 0 ? string.Empty : HttpUtility.JavaScriptStringEncode(string.Join(",", tbs)));
 
             config = BelvirioEvents.Instance.OnCkeConfigEnd(this, new CkEditorConfigEventArgs { AllowedWidgets = allowedWidgets, ConfigJson = config, Toolbars = toolbars });
 
