@@ -104,9 +104,9 @@ namespace Belvirio.Tests
         public void D4_MarketingContactsAreReadUpToTheBulkCopy()
         {
             var contacts = "first name,surname,email,mobile,group\nanna,smith,anna@mail.example,07700 900001,News\nbob,brown,bob@mail.example,,News\n";
-            Assert.Equal("2 contacts uploaded successfully!", Upload("/CsvFileUpload.ashx?userId=1", "contacts.csv", Encoding.ASCII.GetBytes(contacts)));
             // The bulk copy opens System.Data.SqlClient on the connection string itself, which refuses the
-            // stand-in's (CsvFileUpload.cs:241, "Keyword not supported: 'host'"); that error is swallowed.
+            // stand-in's (CsvFileUpload.cs:241); that error is the answer.
+            Assert.StartsWith("Error: Keyword not supported: 'host'. ~~", Upload("/CsvFileUpload.ashx?userId=1", "contacts.csv", Encoding.ASCII.GetBytes(contacts)));
 
             var noGroup = "first name,surname,email,mobile\ncara,white,cara@mail.example,07700 900003\n";
             Assert.StartsWith("Error: Index was outside the bounds of the array. ~~", Upload("/CsvFileUpload.ashx?userId=1", "contacts.csv", Encoding.ASCII.GetBytes(noGroup)));

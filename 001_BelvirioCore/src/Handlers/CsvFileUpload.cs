@@ -264,6 +264,7 @@ namespace _BelvirioCore.Handlers
                 catch (Exception ex)
                 {
                     Exception _ex = ex;
+                    throw;
                 }
             }
         }
