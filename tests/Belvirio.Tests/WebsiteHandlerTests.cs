@@ -54,14 +54,16 @@ namespace Belvirio.Tests
                 Alias(product, "/shop/" + colour + "-" + _n + "/");
             }
 
-            var index = Xml("/sitemap.xml?id=0").Descendants().Where(e => e.Name.LocalName == "loc").Select(e => e.Value).ToList();
+            // Every entry is in the sitemap protocol's namespace, as its root is.
+            var sitemaps = XNamespace.Get("http://www.sitemaps.org/schemas/sitemap/0.9");
+            var index = Xml("/sitemap.xml?id=0").Descendants(sitemaps + "loc").Select(e => e.Value).ToList();
             Assert.Equal(new[] { "-1&stock=true", "-1&images=true", "1&content=true" }, index.Select(l => l.Replace(Site + "/sitemap.xml?id=", string.Empty)));
-            var stock = Xml("/sitemap.xml?id=-1&stock=true").Descendants().Where(e => e.Name.LocalName == "loc").Select(e => e.Value).ToList();
+            var stock = Xml("/sitemap.xml?id=-1&stock=true").Descendants(sitemaps + "loc").Select(e => e.Value).ToList();
             Assert.Contains("http://127.0.0.1/shop/green-" + _n + "/", stock);
             Assert.Contains("http://127.0.0.1/shop/white-" + _n + "/", stock);
             // The image sitemap is read as the UTF-8 it is sent as.
             var image = XNamespace.Get("http://www.google.com/schemas/sitemap-image/1.1") + "image";
-            var images = Xml("/sitemap.xml?id=-1&images=true").Descendants(image).Select(i => string.Join("|", i.Elements().Select(e => e.Value))).ToList();
+            var images = Xml("/sitemap.xml?id=-1&images=true").Descendants(sitemaps + "url").Elements(image).Select(i => string.Join("|", i.Elements().Select(e => e.Value))).ToList();
             Assert.Contains("http://127.0.0.1/uploaded_assets/images/green_orig.jpg|green picture", images);
             Assert.Contains("http://127.0.0.1/uploaded_assets/images/white_orig.jpg|white picture", images);
             Assert.Contains("<li><a href=\"http://127.0.0.1/page-" + _n + "/\">Page " + _n + "</a></li>", Text("/sitemap.html?id=1&content=true"));

@@ -57,9 +57,9 @@ namespace _BelvirioCore.Handlers
         public void ProcessRequest(HttpContext context)
         {
             // The extension decides the format: paths ending in .xml get XML, anything else gets
-            // the HTML list. This is stored in a field of a reusable handler, so concurrent
-            // requests share it.
-            _isXml = context.Request.Url.AbsolutePath.ToLower().EndsWith(".xml");
+            // the HTML list. This is kept per request, so concurrent requests on the reusable
+            // handler each use their own value.
+            var isXml = context.Request.Url.AbsolutePath.ToLower().EndsWith(".xml");
 
             long id = 0;
 
@@ -198,7 +198,7 @@ namespace _BelvirioCore.Handlers
                 }
 
                 // Write the site map
-                if (_isXml)
+                if (isXml)
                 {
                     context.Response.ContentType = "text/xml";
 
@@ -249,7 +249,7 @@ namespace _BelvirioCore.Handlers
             /// <summary>
             /// Gets/Sets the Urls collection
             /// </summary>
-            [XmlElement("url", Namespace = "http://www.google.com/schemas/sitemap/0.9")]
+            [XmlElement("url", Namespace = "http://www.sitemaps.org/schemas/sitemap/0.9")]
             public List<SiteUrl> Urls
             {
                 // Urls, Sitemaps and InternalUrls are the same list under different XML element
@@ -263,7 +263,7 @@ namespace _BelvirioCore.Handlers
         [XmlRoot("urlset", Namespace = "http://www.sitemaps.org/schemas/sitemap/0.9")]
         public class SiteMapImageDoc : SiteMapBase
         {
-            [XmlElement("url", Namespace = "http://www.google.com/schemas/sitemap-image/1.1")]
+            [XmlElement("url", Namespace = "http://www.sitemaps.org/schemas/sitemap/0.9")]
             public List<SiteUrl> Urls
             {
                 get { return InternalUrls; }
@@ -280,7 +280,7 @@ namespace _BelvirioCore.Handlers
             /// <summary>
             /// Gets/Sets the Sitemaps collection
             /// </summary>
-            [XmlElement("sitemap", Namespace = "http://www.google.com/schemas/sitemap/0.9")]
+            [XmlElement("sitemap", Namespace = "http://www.sitemaps.org/schemas/sitemap/0.9")]
             public List<SiteUrl> Sitemaps
             {
                 get { return InternalUrls; }
