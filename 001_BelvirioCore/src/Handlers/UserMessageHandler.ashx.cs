@@ -55,7 +55,7 @@ namespace _BelvirioCore.Handlers
                             {
                                 List<string> userInGroups = CmsUser.UserGroupId.Split(("|").ToCharArray()).ToList();
 
-                                if (userInGroups.Any(s => ("|" + item.UserGroupList + "|").Contains(s)))
+                                if (userInGroups.Any(s => ("|" + item.UserGroupList + "|").Contains("|" + s + "|")))
                                 {
                                     htmlText += item.Message + "<br /><br />";
                                 }
