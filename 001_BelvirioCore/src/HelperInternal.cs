@@ -664,7 +664,8 @@ namespace _BelvirioCore
                 // Reached only when a handler containing "You do not have permission" is set and
                 // the request port is not 80. All four messages above contain that phrase, the
                 // confirm included, so changing their wording changes whether this fires.
-                Debugger.Break();
+                if (Debugger.IsAttached)
+                    Debugger.Break();
             }
             // Called last so that the handler chosen above is the one rendered.
             base.OnPreRender(e);
