@@ -62,7 +62,7 @@ namespace _BelvirioCore.Services
                 {
                     var mParams = m.GetParameters().Select(p => p.ParameterType);
                     var argsParams = methodArgs.Select(p => p.GetType());
-                    return mParams == argsParams;
+                    return mParams.SequenceEqual(argsParams);
                 }).ToList();
             }
             if (candidates.Any())
