@@ -130,8 +130,8 @@ namespace _BelvirioCore.Services
                         {
                             // Application state is shared by all requests, so these entries are
                             // not tied to this request alone.
-                            ctx.Application.Add("CustomServerErrorUrl", ctx.Request.Url.Host + ctx.Request.RawUrl);
-                            ctx.Application.Add("CustomServerError", ex);
+                            ctx.Application["CustomServerErrorUrl"] = ctx.Request.Url.Host + ctx.Request.RawUrl;
+                            ctx.Application["CustomServerError"] = ex;
                             // The error is cleared before redirecting so ASP.NET does not render
                             // its own error page as well.
                             ctx.Server.ClearError();
