@@ -91,7 +91,7 @@ namespace Belvirio.Tests
             var mug = Stock.Add(_programs, "E4 mug", 5, 100, "default", ("default", 10, 0, 0));
             shopper.Do("add=" + mug.Sizes[0] + "&code=E4-M&qty=2");
             Code("E4SAVE3", "bfcd", "3||*|0|0|false|false|*|false", "*");
-            Code("E4MUG50", "mbpd", "50||" + mug.Sizes[0] + "|1|0|false|false|*|false", "*");
+            Code("E4MUG50", "mbpd", "50||" + mug.Id + "|1|0|false|false|*|false", "*");
             Code("E4ALSO1", "bfcd", "1||*|0|0|false|false|*|false", "*");
             Code("E4ONLY", "bpd", "10||*|0|0|false|false|*|false", "E4MUG50");
             Code("E4SYS", "bfcd", "2||*|0|0|false|false|*|false", "*", true);
@@ -111,7 +111,7 @@ namespace Belvirio.Tests
             var lamp = Stock.Add(_programs, "RV lamp", 20, 500, "Red", ("Small", 10, 0, 0));
             var mug = Stock.Add(_programs, "RV mug", 5, 100, "default", ("default", 10, 0, 0));
             Code("RVTEN", "bpd", "10||*|0|0|false|false|*|false", "RVMUG20");
-            Code("RVMUG20", "mbpd", "20||" + mug.Sizes[0] + "|1|0|false|false|*|false", "*");
+            Code("RVMUG20", "mbpd", "20||" + mug.Id + "|1|0|false|false|*|false", "*");
             var shopper = new Shopper(_programs).Do("add=" + lamp.Sizes[0] + "&code=RV-L").Do("add=" + mug.Sizes[0] + "&code=RV-M&qty=2");
 
             // 10% of 30.00; with a second lamp, of 50.00; then 20% of the 10.00 of mugs, which goes once they are out.

@@ -283,7 +283,7 @@ namespace _BelvirioCore.ShopLogic
                                             var validProducts =
                                             (parts[2].Split(',').Select(long.Parse)).ToList();
 
-                                            foreach (var item in objBasket.CommonItems.Where(i => validProducts.Contains(i.SizeId)))
+                                            foreach (var item in objBasket.CommonItems.Where(i => validProducts.Contains(i.StockId)))
                                             {
                                                 if (item.Qty >= qtyRequired)
                                                 {
@@ -690,7 +690,7 @@ namespace _BelvirioCore.ShopLogic
                     {
                         if (allowMultiQtyDiscount)
                         {
-                            multiplier = item.Qty / qtyRequired;
+                            multiplier = item.Qty / Math.Max(qtyRequired, 1);
                             if (multiplier == 0)
                                 multiplier = 1;
                         }
@@ -724,7 +724,7 @@ namespace _BelvirioCore.ShopLogic
                     {
                         if (allowMultiQtyDiscount)
                         {
-                            multiplier = item.Qty / qtyRequired;
+                            multiplier = item.Qty / Math.Max(qtyRequired, 1);
                             if (multiplier == 0)
                                 multiplier = 1;
                         }

@@ -20,7 +20,7 @@ INSERT INTO "DeliveryOptionCosts" ("DeliveryOptionId", "MaxWeightGramms", "Cost"
     (2301, 2000, 7.5),
     (2301, 10000, 12);
 
--- MediaValue: amount or percent | delivery options the code is for | stock ("*" or ids; sizes for mbpd)
+-- MediaValue: amount or percent | delivery options the code is for | stock ("*" or ids)
 -- | quantity required | minimum spend | per unit | per product | delivery countries ("*" or ids)
 -- | all products required. InConjuctionWith: "*" goes with any code, a list only with those, none alone.
 INSERT INTO "PromoCodes" ("Id", "SiteId", "PromoCode", "PromoCodeTypeId", "IsSystemCode", "DisplayText", "MediaValue",
