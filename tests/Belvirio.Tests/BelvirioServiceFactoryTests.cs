@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Belvirio.Tests
 {
-    // Issue 4: the service that BelvirioServiceFactory builds over the data service handed to it.
+    // The service that BelvirioServiceFactory builds over the data service handed to it.
     [Collection("Database")]
     public class BelvirioServiceFactoryTests
     {

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Belvirio.Tests
 {
-    // Issue 7: the website's data comes through Helper.Data, the proxies and WCF, from the data-service
+    // The website's data comes through Helper.Data, the proxies and WCF, from the data-service
     // stand-in, which answers from PostgreSQL.
     [Collection("Database")]
     public class DataServiceTests

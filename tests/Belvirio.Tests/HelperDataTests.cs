@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Belvirio.Tests
 {
-    // Issue 5: rules that the jobs rest on.
+    // Rules that the jobs rest on.
     [Collection("Database")]
     public class HelperDataTests
     {
