@@ -486,7 +486,7 @@ namespace _BelvirioCore
                 //get a list of internal groups based on external provider
                 var belvirioGroups = db.UserGroups_SelectForeignGroups(1).ToList();
                 var belvirioUsers = db.UserToUserGroup_SelectForeignGroups().ToList();
-                var syncedUserIds = new HashSet<string>();
+                var syncedUserIds = new HashSet<long>();
 
                 var context = new System.DirectoryServices.AccountManagement.PrincipalContext(System.DirectoryServices.AccountManagement.ContextType.Domain, domain, ouPath + "," + path);
                 var qbeUserGroup = new System.DirectoryServices.AccountManagement.GroupPrincipal(context, "*");
@@ -529,7 +529,7 @@ namespace _BelvirioCore
                                 var belvirioUser = db.Users_InsertForeignUser(fName, sName, eMail, belvirioId, newGroup.NewGroupId).SingleOrDefault();
                                 if (belvirioUser != null)
                                 {
-                                    syncedUserIds.Add(belvirioUser.NewUserId.ToString());
+                                    syncedUserIds.Add(belvirioUser.NewUserId);
                                 }
 
                                 //remove from list of users - remainder are being deleted
@@ -562,7 +562,7 @@ namespace _BelvirioCore
                     }
 
                     db.UserToUserGroup_Delete(userToDelete.Id);
-                    if (!syncedUserIds.Contains(userToDelete.UserId.ToString()))
+                    if (!syncedUserIds.Contains(userToDelete.UserId))
                     {
                         db.Users_Delete(userToDelete.UserId, true);
                     }
