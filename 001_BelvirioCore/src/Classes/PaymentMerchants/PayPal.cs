@@ -130,13 +130,9 @@ namespace _BelvirioCore.Classes.PaymentMerchants
                     sb.AppendLine(string.Format("<INPUT TYPE='hidden' NAME='night_phone_a' VALUE='{0}'>", HttpUtility.HtmlEncode(order.UserMobile)));
                     sb.AppendLine("<INPUT TYPE='hidden' NAME='night_phone_b' VALUE=''>");
                     sb.AppendLine(string.Format("<INPUT TYPE='hidden' NAME='amount' VALUE='{0}'>", order.SubTotal.ToString("0.00")));
-                    if (order.Discount > 0)
+                    if (order.Discount + order.FaceValueDiscount > 0)
                     {
-                        sb.AppendLine(string.Format("<INPUT TYPE='hidden' NAME='discount_amount_cart' VALUE='{0}'>", (order.FaceValueDiscount > 0 ? order.Discount + order.FaceValueDiscount : order.Discount).ToString("0.00")));
-                    }
-                    if (order.FaceValueDiscount > 0 && !(order.Discount > 0))
-                    {
-                        sb.AppendLine(string.Format("<INPUT TYPE='hidden' NAME='discount_amount_cart' VALUE='{0}'>", order.FaceValueDiscount.ToString("0.00")));
+                        sb.AppendLine(string.Format("<INPUT TYPE='hidden' NAME='discount_amount_cart' VALUE='{0}'>", (order.Discount + order.FaceValueDiscount).ToString("0.00")));
                     }
                     sb.AppendLine(string.Format("<INPUT TYPE='hidden' NAME='shipping_1' VALUE='{0}'>", order.Delivery.ToString("0.00")));
                     sb.AppendLine(string.Format("<INPUT TYPE='hidden' NAME='tax_cart' VALUE='{0}'>", order.Tax.ToString("0.00")));
