@@ -39,6 +39,16 @@ namespace Belvirio.Tests
             // A notification PayPal did not send is INVALID at PayPal: the order is left as it is.
             Post(ProgramsFixture.SiteUrl + "/PaymentMerchant.ashx?merchantName=PayPal", "invoice=127001-" + order + "&txn_id=FORGED&payment_status=Completed");
             Assert.Equal("0", Status(order));
+
+            // Paid at PayPal from a cart of the buyer's own: another amount than the order's is an error; its total,
+            // in its currency to the shop's account, clears it.
+            Action<string> pay = amount => Post(Gateway + "/paypal/", "cmd=_cart&upload=1&business=shop%40shop.example&currency_code=GBP&item_name_1=Mugs&quantity_1=1&amount_1=" + amount +
+                "&invoice=127001-" + order + "&return=%2F&notify_url=" + WebUtility.UrlEncode(ProgramsFixture.SiteUrl + "/PaymentMerchant.ashx?merchantName=PayPal"));
+            MarkPaid("paypal", "127001-" + order);
+            pay("1.00");
+            Assert.Matches("^5\\|PayPal-STANDIN[0-9]+\\|Completed$", Status(order));
+            pay("38.75");
+            Assert.Matches("^2\\|PayPal-STANDIN[0-9]+\\|Completed$", Status(order));
         }
 
         [Fact]
@@ -95,6 +105,8 @@ namespace Belvirio.Tests
             Assert.Equal(ProgramsFixture.SiteUrl + "/PaymentMerchant.ashx?merchantName=ZipPay&result=declined&checkoutId=" + checkout.Substring(checkout.LastIndexOf('/') + 1), back);
             Assert.Equal(ServerError, Location(shopper.Send(HttpMethod.Get, back)));
             Assert.Matches("^5\\|ZipPay-co_[a-z0-9]+\\|declined$", Status(order));
+            // The error that stopped the return is logged.
+            Assert.Equal(1L, _programs.Scalar("SELECT count(*) FROM \"ErrorLog\" WHERE \"ErrorContent\" LIKE 'Warning #0:Specified key is not a valid size%ZipPay.Response%'"));
 
             // A return saying approved that Zip did not approve is not captured; an approved one is, and recorded
             // paid before the complete link stops.
@@ -115,9 +127,11 @@ namespace Belvirio.Tests
             Assert.Equal(KeyError, _programs.Text(start));
 
             var webhook = "{\"id\":\"evt_e6f\",\"object\":\"event\",\"api_version\":\"2020-08-27\",\"created\":1700000000,\"type\":\"checkout.session.completed\",\"data\":{\"object\":{\"id\":\"cs_e6f\",\"object\":\"checkout.session\",\"client_reference_id\":\"" + order + "\",\"payment_intent\":\"pi_e6f\"}}}";
-            Assert.Equal(string.Empty, Webhook("Stripe", webhook, "whsec_other"));
+            Assert.Equal(HttpStatusCode.BadRequest, Webhook("Stripe", webhook, "whsec_other").StatusCode);
             Assert.Equal("0", Status(order));
-            Assert.Equal("OK - checkout.session.completed", Webhook("Stripe", webhook, "whsec_standin"));
+            // One that fails on the site is answered as failed, so that Stripe sends it again.
+            Assert.Equal(HttpStatusCode.InternalServerError, Webhook("Stripe", webhook.Replace("\"client_reference_id\":\"" + order + "\"", "\"client_reference_id\":\"99999999\""), "whsec_standin").StatusCode);
+            Assert.Equal("OK - checkout.session.completed", _programs.Text(Webhook("Stripe", webhook, "whsec_standin")));
             Assert.Equal("2|stripe-pi_e6f|pi_e6f", Status(order));
         }
 
@@ -130,7 +144,8 @@ namespace Belvirio.Tests
             var member = (long)_programs.Scalar("INSERT INTO \"Users\" (\"Username\", \"SubscriptionForeignUserId\") VALUES ('e6g', 'cus_e6g') RETURNING \"Id\"");
             _programs.Execute("INSERT INTO \"UsersToSite\" (\"UserId\", \"SiteId\") VALUES (@p0, 1); INSERT INTO \"UsersToUserType\" (\"UserId\", \"UserTypeId\") VALUES (@p0, 5)", member);
             var webhook = "{\"id\":\"evt_e6g\",\"object\":\"event\",\"api_version\":\"2020-08-27\",\"created\":1700000000,\"type\":\"customer.subscription.updated\",\"data\":{\"object\":{\"id\":\"sub_e6g\",\"object\":\"subscription\",\"customer\":\"cus_e6g\",\"status\":\"canceled\",\"latest_invoice\":\"in_e6g\",\"items\":{\"object\":\"list\",\"data\":[{\"id\":\"si_e6g\",\"object\":\"subscription_item\",\"plan\":{\"id\":\"plan_e6g\",\"object\":\"plan\",\"nickname\":\"Gold\",\"amount_decimal\":\"1000\"}}]}}}}";
-            Assert.Equal("OK", Webhook("StripeSubscription", webhook, "whsec_standin"));
+            Assert.Equal(HttpStatusCode.BadRequest, Webhook("StripeSubscription", webhook, "whsec_other").StatusCode);
+            Assert.Equal("OK", _programs.Text(Webhook("StripeSubscription", webhook, "whsec_standin")));
             Assert.Equal("0|Gold (CANCELED)|Stripe", _programs.Scalar("SELECT concat_ws('|', \"Amount\", \"Description\", \"PaymentType\") FROM \"MembershipPayment\" WHERE \"UserId\" = @p0", member));
             Assert.Equal("2", _programs.Scalar("SELECT string_agg(\"UserTypeId\"::text, ',') FROM \"UsersToUserType\" WHERE \"UserId\" = @p0", member));
         }
@@ -188,7 +203,7 @@ namespace Belvirio.Tests
         /// <summary>
         /// Posts the event to the merchant's webhook as Stripe signs it (HMAC-SHA256 of "time.payload").
         /// </summary>
-        private string Webhook(string merchant, string payload, string secret)
+        private HttpResponseMessage Webhook(string merchant, string payload, string secret)
         {
             var time = ((long)(DateTime.UtcNow - new DateTime(1970, 1, 1)).TotalSeconds).ToString();
             using (var hmac = new HMACSHA256(Encoding.UTF8.GetBytes(secret)))
@@ -198,7 +213,7 @@ namespace Belvirio.Tests
                     Content = new StringContent(payload, Encoding.UTF8, "application/json")
                 };
                 request.Headers.Add("Stripe-Signature", "t=" + time + ",v1=" + string.Concat(hmac.ComputeHash(Encoding.UTF8.GetBytes(time + "." + payload)).Select(b => b.ToString("x2"))));
-                return _programs.Text(_programs.Client.SendAsync(request).Result);
+                return _programs.Client.SendAsync(request).Result;
             }
         }
 

@@ -212,6 +212,12 @@ namespace _BelvirioCore.Classes.PaymentMerchants
                     if (completeStringResponse == "VERIFIED" && context.Request.Form["invoice"] != null && context.Request.Form["txn_id"] != null && context.Request.Form["payment_status"] != null)
                     {
                         long orderId = long.Parse(context.Request.Form["invoice"].Replace(HelperInternal.PaymentDomainString(context.Request.Url.Host) + "-", string.Empty));
+                        // A payment of another amount or currency, or to another account, than the order's is not its payment.
+                        belvirio_OrderSelectByIdResult paidOrder = Helper.Data.belvirio_OrderSelectById(orderId, 0);
+                        if (paidOrder != null && (context.Request.Form["mc_gross"] != paidOrder.Total.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) || context.Request.Form["mc_currency"] != ShopBasket.Currency || context.Request.Form["business"] != merchantPayPal.MerchantUsername))
+                        {
+                            outcome = PaymentStatuses.PaymentError;
+                        }
                         belvirio_OrderUpdateStatusResult updatedOrder = Helper.Data.belvirio_OrderUpdateStatus(orderId, (int)outcome, "PayPal-" + context.Request.Form["txn_id"], context.Request.Form["payment_status"]).SingleOrDefault();
 
                         //delete baskets

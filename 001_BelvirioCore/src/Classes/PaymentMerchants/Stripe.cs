@@ -38,7 +38,7 @@ namespace _BelvirioCore.Classes.PaymentMerchants
                             domain = domain = "http://" + domain;
                         }
 
-                        var extraQsString = "newcard=1&email=" + context.Request.QueryString["email"];
+                        var extraQsString = "newcard=1&email=" + System.Web.HttpUtility.UrlEncode(context.Request.QueryString["email"]);
 
                         domain += string.Format("/PaymentMerchant.ashx?{0}&SendToMerchant=1&merchantName=stripe", extraQsString);
 
@@ -387,6 +387,7 @@ namespace _BelvirioCore.Classes.PaymentMerchants
                     }
                     catch (Exception ex)
                     {
+                        context.Response.StatusCode = ex is global::Stripe.StripeException ? 400 : 500;
                         Helper.Data.belvirio_Emailing_Insert("Stripe Pay Error", ex.Message + " - " + ex.StackTrace, _BelvirioCore.CmsDataServiceWcf.EmailType.HTML, DateTime.Now, Helper.SiteEmail, Helper.SiteEmail, false, Guid.NewGuid(), false, Guid.NewGuid(), Helper.SiteEmail);
                     }
                 }

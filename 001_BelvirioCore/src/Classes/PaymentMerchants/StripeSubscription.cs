@@ -328,6 +328,7 @@ namespace _BelvirioCore.Classes.PaymentMerchants
                     }
                     catch (Exception ex)
                     {
+                        context.Response.StatusCode = ex is StripeException ? 400 : 500;
                         Helper.Data.belvirio_Emailing_Insert("Stripe Pay Error",
                             ex.Message + " - " + ex.StackTrace,
                             EmailType.HTML,

@@ -423,8 +423,9 @@ namespace _BelvirioCore.Classes.PaymentMerchants
                         }
                     }
                 }
-                catch
+                catch (Exception ex) when (!(ex is System.Threading.ThreadAbortException))
                 {
+                    Helper.LogWarning(ex);
                     var url = string.Format("{0}/checkout/?status={1}&payment-error={2}", paymentDomain, "post-error", Helper.EncryptUrlString("A payment error has occured, please try again later."));
 
                     context.Response.Write(string.Format(@"<script>top.location='{0}';parent.location='{1}';</script>", url, url));
