@@ -304,28 +304,13 @@ namespace Belvirio.Tests
         }
 
         [Fact]
-        public void C17_AMembersUploadIsStoredWithItsLink()
+        public void C17_AnUploadIsTakenOnlyFromAMember()
         {
-            var uploads = new[] { Upload("Red shirt.png", Png(800, 400)), Upload("notes.txt", Encoding.UTF8.GetBytes("hello")) };
-
-            foreach (var url in uploads)
-            {
-                var folder = url.Substring(0, url.LastIndexOf('/') + 1);
-                var name = url.Substring(folder.Length);
-                var file = Path.Combine(_programs.Root, "web", "site" + url);
-                _cleanup.Add(() => File.Delete(file));
-                _cleanup.Add(() => _programs.Execute("DELETE FROM \"UserAssignedLinks\" WHERE \"FileName\" = @p0", name));
-                Assert.True(File.Exists(file), url);
-                // Nobody is signed in (a member's cookie can't be made here): the link is user 0's.
-                Assert.Equal("/uploaded_assets/user_files/user_0/", folder);
-                Assert.Equal(1L, _programs.Scalar("SELECT count(*) FROM \"UserAssignedLinks\" WHERE \"FileName\" = @p0 AND \"FolderLocation\" = @p1 AND \"UserId\" = 0 AND \"Group\" = 'Summer Things' AND \"LinkType\" = 'Asset'", name, folder));
-            }
-            // An image is resized to the site's main image size, 600 wide.
-            using (var image = Image.FromFile(Path.Combine(_programs.Root, "web", "site" + uploads[0])))
-            {
-                Assert.Equal(new Size(600, 300), image.Size);
-            }
-            Assert.Contains("\"error\":\"File type is currently not supported, please contact Belvirio Software.\"", UploadAnswer("tool.exe", new byte[] { 77, 90 }));
+            // A member's cookie is read with a key built from constants withheld from this code, so no member can be
+            // signed in here: a visitor's upload is refused, and neither a file nor a link is kept.
+            var links = _programs.Scalar("SELECT count(*) FROM \"UserAssignedLinks\"");
+            Assert.Equal("{\"files\": [\"\"]}", UploadAnswer("notes.txt", Encoding.UTF8.GetBytes("hello")));
+            Assert.Equal(links, _programs.Scalar("SELECT count(*) FROM \"UserAssignedLinks\""));
         }
 
         [Fact]
@@ -478,14 +463,6 @@ namespace Belvirio.Tests
             var request = new HttpRequestMessage(HttpMethod.Post, Site + "/UserAssetUpload.ashx") { Content = form };
             request.Headers.Add("Accept", "application/json");
             return _programs.Text(_programs.Client.SendAsync(request).Result);
-        }
-
-        // The uploaded file's address.
-        private string Upload(string fileName, byte[] data)
-        {
-            var answer = UploadAnswer(fileName, data);
-            Assert.Contains("\"name\":\"" + fileName + "\"", answer);
-            return Regex.Match(answer, "\"url\":\"([^\"]+)\"").Groups[1].Value;
         }
     }
 }

@@ -20,7 +20,7 @@ namespace _BelvirioCore.Handlers
             try
             {
                 int fCount = context.Request.Files.Count;
-                if (fCount > 0)
+                if (fCount > 0 && WebUser.UserId > 0)
                 {
                     FileObject file = new FileObject();
 
