@@ -641,7 +641,7 @@ namespace _BelvirioCore
                     _userHistory = new ConcurrentDictionary<Int64, List<Tree_SelectUserHistoryResult>>();
                 }
 
-                return _userHistory[CmsUserId];
+                return _userHistory.GetOrAdd(CmsUserId, userId => HelperInternal.DataConnection.Tree_SelectUserHistory(userId).ToList());
             }
         }
 

@@ -5,14 +5,14 @@ using System.Web.UI;
 namespace _BelvirioCore.Classes
 {
     /// <summary>
-    /// Static state is shared by all requests and pages. PageHasLoaded is true only after a first,
+    /// The state is kept in the visitor's session. PageHasLoaded is true only after a first,
     /// non-postback load of the same BelvirioId within the last 2 seconds.
     /// </summary>
     public class BelvirioMasterPage : MasterPage
     {
-        static DateTime _loadedLast = DateTime.Now.AddMinutes(-1);
-        static Int64 _loadedTreeId;
-        static bool _loadedPage;
+        DateTime _loadedLast { get { return Session["BelvirioMasterPage.LoadedLast"] as DateTime? ?? DateTime.Now.AddMinutes(-1); } set { Session["BelvirioMasterPage.LoadedLast"] = value; } }
+        Int64 _loadedTreeId { get { return Session["BelvirioMasterPage.LoadedTreeId"] as Int64? ?? 0; } set { Session["BelvirioMasterPage.LoadedTreeId"] = value; } }
+        bool _loadedPage { get { return Session["BelvirioMasterPage.LoadedPage"] as bool? ?? false; } set { Session["BelvirioMasterPage.LoadedPage"] = value; } }
 
         public Int64 PageTreeId
         {

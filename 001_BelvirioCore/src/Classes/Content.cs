@@ -329,13 +329,13 @@ namespace _BelvirioCore.Classes
 				if (html.Contains("datetime-picker"))
 				{
 					// Removing before appending keeps each plugin listed once, e.g.
-					// ",datepicker,colorpicker" plus datepicker gives ",colorpicker,datepicker".
-					formValidation = formValidation.Replace(",datepicker", string.Empty) + ",datepicker";
+					// ",datetimepicker,colorpicker" plus datetimepicker gives ",colorpicker,datetimepicker".
+					formValidation = formValidation.Replace(",datetimepicker", string.Empty) + ",datetimepicker";
 				}
 
 				if (html.Contains("date-picker"))
 				{
-					formValidation = formValidation.Replace(",datetimepicker", string.Empty) + ",datetimepicker";
+					formValidation = formValidation.Replace(",datepicker", string.Empty) + ",datepicker";
 				}
 
 				if (html.Contains("data-fv-colour-picker")) {

@@ -78,9 +78,9 @@ namespace _BelvirioCore.Classes
         readonly ConcurrentDictionary<long, CmsSettings_SelectResult> _cmsSettingsData =
             new ConcurrentDictionary<long, CmsSettings_SelectResult>();
         readonly ConcurrentDictionary<string, bool> _cachedWrite = new ConcurrentDictionary<string, bool>();
-        readonly Dictionary<string, bool> _cachedRead = new Dictionary<string, bool>();
-        readonly Dictionary<string, bool> _cachedDelete = new Dictionary<string, bool>();
-        readonly Dictionary<string, bool> _cachedAuth = new Dictionary<string, bool>();
+        readonly ConcurrentDictionary<string, bool> _cachedRead = new ConcurrentDictionary<string, bool>();
+        readonly ConcurrentDictionary<string, bool> _cachedDelete = new ConcurrentDictionary<string, bool>();
+        readonly ConcurrentDictionary<string, bool> _cachedAuth = new ConcurrentDictionary<string, bool>();
         DateTime _writeDate;
         DateTime _readDate;
         DateTime _deleteDate;
@@ -1188,7 +1188,7 @@ namespace _BelvirioCore.Classes
                     if (permission != null)
                     {
                         read = permission.ReadPermission;
-                        _cachedRead.Add(key, read);
+                        _cachedRead.TryAdd(key, read);
                     }
                 }
                 else
@@ -1220,7 +1220,7 @@ namespace _BelvirioCore.Classes
                     if (permission != null)
                     {
                         delete = permission.DeletePermission;
-                        _cachedDelete.Add(key, delete);
+                        _cachedDelete.TryAdd(key, delete);
                     }
                 }
                 else
@@ -1252,7 +1252,7 @@ namespace _BelvirioCore.Classes
                     if (permission != null)
                     {
                         auth = permission.AuthPermission;
-                        _cachedAuth.Add(key, auth);
+                        _cachedAuth.TryAdd(key, auth);
                     }
                 }
                 else
@@ -1268,7 +1268,7 @@ namespace _BelvirioCore.Classes
         {
             get
             {
-                string[] user = CmsUser.UserGroupId.Split("|".ToCharArray());
+                string[] user = (CmsUser.UserGroupId ?? string.Empty).Split("|".ToCharArray());
                 //if user is in Admin group give them all permissions
                 if (user.Contains("1"))
                 {
@@ -1750,6 +1750,7 @@ namespace _BelvirioCore.Classes
                 var request = WebRequest.Create(url) as HttpWebRequest;
                 var response = request.GetResponse() as HttpWebResponse;
                 var reader = response.GetResponseStream();
+                response.Close();
 
             }
             catch

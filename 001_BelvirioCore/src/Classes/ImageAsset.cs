@@ -344,8 +344,8 @@ namespace _BelvirioCore.Classes
 
 
 		/// <summary>
-		/// These static lists are never cleared, so each DeleteOldAssets call adds the files again,
-		/// and they are shared across requests.
+		/// These static lists are shared across requests; DeleteOldAssets runs one call at a time and
+		/// fills them afresh.
 		/// </summary>
 		private static readonly List<FileInfo> Files = new List<FileInfo>();
 		private static readonly List<DirectoryInfo> Folders = new List<DirectoryInfo>();
@@ -354,8 +354,11 @@ namespace _BelvirioCore.Classes
 		/// Deletes every file under the asset folder whose thumbnail name is not found in the
 		/// database. A failed lookup or delete is logged and skipped.
 		/// </summary>
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 		public static bool DeleteOldAssets()
 		{
+			Files.Clear();
+			Folders.Clear();
 			var assetLocation = "uploaded_assets";
 			if (Helper.Settings.BelvirioAssetFolder != null)
 			{

@@ -63,7 +63,7 @@ namespace _BelvirioCore.Handlers
 
                                     if (row[0].ToLower() != "first name")
                                     {
-                                        var _mobile = row[2];
+                                        var _mobile = row[3];
                                         if (_mobile.StartsWith("+"))
                                         {
                                             _mobile = "0" + _mobile.Substring(3);
@@ -79,7 +79,7 @@ namespace _BelvirioCore.Handlers
 
                                         if (row[0].Length > 0 && row[1].Length > 0 && row[2].Length > 0 && row[4].Length > 0)
                                         {
-                                            string _dr = row[0] + "," + row[1] + "," + row[2] + "," + row[3] + "," + row[4];
+                                            string _dr = row[0] + "," + row[1] + "," + row[2] + "," + _mobile + "," + row[4];
                                             _dataList.Add(_dr);
                                             _contactCount++;
                                         }
